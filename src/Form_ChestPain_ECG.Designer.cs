@@ -42,8 +42,8 @@ namespace ZalteVia
             this.groupControl_Info = new DevExpress.XtraEditors.GroupControl();
             this.pictureEdit_Image = new DevExpress.XtraEditors.PictureEdit();
             this.btn_OpenFile = new DevExpress.XtraEditors.SimpleButton();
-            this.time_ECG_Diagnose_Time = new HL_FristAidPlatform_Public.TimeControl();
-            this.time_ECG_Time = new HL_FristAidPlatform_Public.TimeControl();
+            this.time_ECG_Diagnose_Time = new DalneTro_Public.TimeControl();
+            this.time_ECG_Time = new DalneTro_Public.TimeControl();
             this.lbl_Hint_ECG_Diagnose_Time = new System.Windows.Forms.Label();
             this.lbl_Hint_Image = new System.Windows.Forms.Label();
             this.lbl_Hint_ECG_Time = new System.Windows.Forms.Label();
@@ -173,8 +173,8 @@ namespace ZalteVia
             // 
             this.time_ECG_Diagnose_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_ECG_Diagnose_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ECG_Diagnose_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.time_ECG_Diagnose_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
+            this.time_ECG_Diagnose_Time.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.time_ECG_Diagnose_Time.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm;
             this.time_ECG_Diagnose_Time.Location = new System.Drawing.Point(153, 75);
             this.time_ECG_Diagnose_Time.Name = "time_ECG_Diagnose_Time";
             this.time_ECG_Diagnose_Time.Size = new System.Drawing.Size(150, 21);
@@ -185,8 +185,8 @@ namespace ZalteVia
             // 
             this.time_ECG_Time.BackColor = System.Drawing.Color.Transparent;
             this.time_ECG_Time.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ECG_Time.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.time_ECG_Time.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm;
+            this.time_ECG_Time.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.time_ECG_Time.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm;
             this.time_ECG_Time.Location = new System.Drawing.Point(153, 34);
             this.time_ECG_Time.Name = "time_ECG_Time";
             this.time_ECG_Time.Size = new System.Drawing.Size(150, 21);
@@ -372,8 +372,8 @@ namespace ZalteVia
         private DevExpress.XtraGrid.GridControl gridControl_ECG;
         private DevExpress.XtraGrid.Views.Grid.GridView grv_ECG;
         private DevExpress.XtraGrid.Columns.GridColumn E_ID;
-        private HL_FristAidPlatform_Public.TimeControl time_ECG_Diagnose_Time;
-        private HL_FristAidPlatform_Public.TimeControl time_ECG_Time;
+        private DalneTro_Public.TimeControl time_ECG_Diagnose_Time;
+        private DalneTro_Public.TimeControl time_ECG_Time;
         private System.Windows.Forms.Label lbl_Hint_ECG_Diagnose_Time;
         private System.Windows.Forms.Label lbl_Hint_ECG_Time;
         private DevExpress.XtraEditors.LabelControl lbl_ECG_Diagnose_Time;

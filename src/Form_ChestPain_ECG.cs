@@ -9,9 +9,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_MultiSystemPublic;
-using HL_FristAidPlatform_Public;
+using DalneTro_DTO;
+using DalneTro_MultiSystemPublic;
+using DalneTro_Public;
 
 namespace ZalteVia
 {

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_Public;
+using DalneTro_DTO;
+using DalneTro_Public;
 using Microsoft.AspNetCore.SignalR.Client;
 using System;
 using System.Windows.Forms;

@@ -31,15 +31,15 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveOutpatientTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveOutpatientTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveOutpatientTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-            this.timeControl_ArriveOutpatientTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH时mm分;
+            this.timeControl_ArriveOutpatientTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+            this.timeControl_ArriveOutpatientTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH时mm分;
             this.timeControl_ArriveOutpatientTime.Location = new System.Drawing.Point(138, 16);
             this.timeControl_ArriveOutpatientTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveOutpatientTime.Name = "timeControl_ArriveOutpatientTime";
             this.timeControl_ArriveOutpatientTime.Size = new System.Drawing.Size(231, 30);
             this.timeControl_ArriveOutpatientTime.TabIndex = 312;
             this.timeControl_ArriveOutpatientTime.TimeValue = "";
-            this.timeControl_ArriveOutpatientTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_ArriveOutpatientTime_TimeValueChanged);
+            this.timeControl_ArriveOutpatientTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_ArriveOutpatientTime_TimeValueChanged);
             // 
             // labelControl143
             // 
@@ -115,8 +115,8 @@ namespace ZalteVia
             // 
             this.timeControl_DeathTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_DeathTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_DeathTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-            this.timeControl_DeathTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH时mm分;
+            this.timeControl_DeathTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+            this.timeControl_DeathTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH时mm分;
             this.timeControl_DeathTime.Location = new System.Drawing.Point(130, 12);
             this.timeControl_DeathTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_DeathTime.Name = "timeControl_DeathTime";
@@ -163,15 +163,15 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveEmergencyTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveEmergencyTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveEmergencyTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-            this.timeControl_ArriveEmergencyTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH时mm分;
+            this.timeControl_ArriveEmergencyTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+            this.timeControl_ArriveEmergencyTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH时mm分;
             this.timeControl_ArriveEmergencyTime.Location = new System.Drawing.Point(138, 16);
             this.timeControl_ArriveEmergencyTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveEmergencyTime.Name = "timeControl_ArriveEmergencyTime";
             this.timeControl_ArriveEmergencyTime.Size = new System.Drawing.Size(231, 30);
             this.timeControl_ArriveEmergencyTime.TabIndex = 312;
             this.timeControl_ArriveEmergencyTime.TimeValue = "";
-            this.timeControl_ArriveEmergencyTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_ArriveEmergencyTime_TimeValueChanged);
+            this.timeControl_ArriveEmergencyTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_ArriveEmergencyTime_TimeValueChanged);
             // 
             // labelControl5
             // 
@@ -247,8 +247,8 @@ namespace ZalteVia
             // 
             this.timeControl_ReceiveArrivalTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ReceiveArrivalTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ReceiveArrivalTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-            this.timeControl_ReceiveArrivalTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH时mm分;
+            this.timeControl_ReceiveArrivalTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+            this.timeControl_ReceiveArrivalTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH时mm分;
             this.timeControl_ReceiveArrivalTime.Location = new System.Drawing.Point(135, 9);
             this.timeControl_ReceiveArrivalTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ReceiveArrivalTime.Name = "timeControl_ReceiveArrivalTime";
@@ -269,8 +269,8 @@ namespace ZalteVia
             // 
             this.timeControl_CheckInConsultationTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_CheckInConsultationTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_CheckInConsultationTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-            this.timeControl_CheckInConsultationTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH时mm分;
+            this.timeControl_CheckInConsultationTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+            this.timeControl_CheckInConsultationTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH时mm分;
             this.timeControl_CheckInConsultationTime.Location = new System.Drawing.Point(1034, 57);
             this.timeControl_CheckInConsultationTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_CheckInConsultationTime.Name = "timeControl_CheckInConsultationTime";
@@ -291,8 +291,8 @@ namespace ZalteVia
             // 
             this.timeControl_ConsultationRequestTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ConsultationRequestTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ConsultationRequestTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-            this.timeControl_ConsultationRequestTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH时mm分;
+            this.timeControl_ConsultationRequestTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+            this.timeControl_ConsultationRequestTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH时mm分;
             this.timeControl_ConsultationRequestTime.Location = new System.Drawing.Point(634, 57);
             this.timeControl_ConsultationRequestTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ConsultationRequestTime.Name = "timeControl_ConsultationRequestTime";

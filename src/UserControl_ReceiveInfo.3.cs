@@ -5,8 +5,8 @@ namespace ZalteVia
     using System.Globalization;
     using System.Windows.Forms;
 
-    using HL_FristAidPlatform_DTO;
-    using HL_FristAidPlatform_Public;
+    using DalneTro_DTO;
+    using DalneTro_Public;
 
     public partial class UserControl_ReceiveInfo : UserControl
     {

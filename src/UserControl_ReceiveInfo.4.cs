@@ -3,10 +3,10 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_Public;
+using DalneTro_Public;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using HL_FristAidPlatform_DTO;
+using DalneTro_DTO;
 using Newtonsoft.Json;
 
 namespace ZalteVia

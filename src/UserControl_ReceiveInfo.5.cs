@@ -169,8 +169,8 @@ namespace ZalteVia
             // 
             this.timeControl_LeaveICUTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_LeaveICUTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_LeaveICUTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_LeaveICUTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_LeaveICUTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_LeaveICUTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_LeaveICUTime.Location = new System.Drawing.Point(495, 10);
             this.timeControl_LeaveICUTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_LeaveICUTime.Name = "timeControl_LeaveICUTime";
@@ -202,8 +202,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveICUTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveICUTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveICUTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_ArriveICUTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_ArriveICUTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_ArriveICUTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_ArriveICUTime.Location = new System.Drawing.Point(132, 10);
             this.timeControl_ArriveICUTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveICUTime.Name = "timeControl_ArriveICUTime";
@@ -287,8 +287,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveICUTime4.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveICUTime4.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveICUTime4.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_ArriveICUTime4.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_ArriveICUTime4.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_ArriveICUTime4.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_ArriveICUTime4.Location = new System.Drawing.Point(130, 9);
             this.timeControl_ArriveICUTime4.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveICUTime4.Name = "timeControl_ArriveICUTime4";
@@ -340,8 +340,8 @@ namespace ZalteVia
             // 
             this.timeControl_LeaveICUTime4.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_LeaveICUTime4.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_LeaveICUTime4.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_LeaveICUTime4.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_LeaveICUTime4.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_LeaveICUTime4.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_LeaveICUTime4.Location = new System.Drawing.Point(494, 9);
             this.timeControl_LeaveICUTime4.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_LeaveICUTime4.Name = "timeControl_LeaveICUTime4";
@@ -405,8 +405,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveICUTime1.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveICUTime1.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveICUTime1.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_ArriveICUTime1.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_ArriveICUTime1.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_ArriveICUTime1.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_ArriveICUTime1.Location = new System.Drawing.Point(130, 10);
             this.timeControl_ArriveICUTime1.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveICUTime1.Name = "timeControl_ArriveICUTime1";
@@ -458,8 +458,8 @@ namespace ZalteVia
             // 
             this.timeControl_LeaveICUTime1.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_LeaveICUTime1.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_LeaveICUTime1.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_LeaveICUTime1.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_LeaveICUTime1.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_LeaveICUTime1.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_LeaveICUTime1.Location = new System.Drawing.Point(494, 10);
             this.timeControl_LeaveICUTime1.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_LeaveICUTime1.Name = "timeControl_LeaveICUTime1";
@@ -523,8 +523,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveICUTime2.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveICUTime2.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveICUTime2.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_ArriveICUTime2.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_ArriveICUTime2.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_ArriveICUTime2.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_ArriveICUTime2.Location = new System.Drawing.Point(130, 9);
             this.timeControl_ArriveICUTime2.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveICUTime2.Name = "timeControl_ArriveICUTime2";
@@ -576,8 +576,8 @@ namespace ZalteVia
             // 
             this.timeControl_LeaveICUTime2.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_LeaveICUTime2.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_LeaveICUTime2.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_LeaveICUTime2.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_LeaveICUTime2.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_LeaveICUTime2.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_LeaveICUTime2.Location = new System.Drawing.Point(494, 9);
             this.timeControl_LeaveICUTime2.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_LeaveICUTime2.Name = "timeControl_LeaveICUTime2";
@@ -641,8 +641,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveICUTime3.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveICUTime3.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveICUTime3.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_ArriveICUTime3.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_ArriveICUTime3.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_ArriveICUTime3.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_ArriveICUTime3.Location = new System.Drawing.Point(130, 14);
             this.timeControl_ArriveICUTime3.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveICUTime3.Name = "timeControl_ArriveICUTime3";
@@ -694,8 +694,8 @@ namespace ZalteVia
             // 
             this.timeControl_LeaveICUTime3.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_LeaveICUTime3.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_LeaveICUTime3.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_LeaveICUTime3.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_LeaveICUTime3.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_LeaveICUTime3.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_LeaveICUTime3.Location = new System.Drawing.Point(494, 14);
             this.timeControl_LeaveICUTime3.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_LeaveICUTime3.Name = "timeControl_LeaveICUTime3";
@@ -760,8 +760,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveICUTime5.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveICUTime5.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveICUTime5.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_ArriveICUTime5.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_ArriveICUTime5.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_ArriveICUTime5.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_ArriveICUTime5.Location = new System.Drawing.Point(130, 10);
             this.timeControl_ArriveICUTime5.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveICUTime5.Name = "timeControl_ArriveICUTime5";
@@ -813,8 +813,8 @@ namespace ZalteVia
             // 
             this.timeControl_LeaveICUTime5.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_LeaveICUTime5.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_LeaveICUTime5.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.timeControl_LeaveICUTime5.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.hh_mm_ss;
+            this.timeControl_LeaveICUTime5.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.timeControl_LeaveICUTime5.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.hh_mm_ss;
             this.timeControl_LeaveICUTime5.Location = new System.Drawing.Point(494, 10);
             this.timeControl_LeaveICUTime5.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_LeaveICUTime5.Name = "timeControl_LeaveICUTime5";

@@ -1,19 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using HL_FristAidPlatform_DTO.StationEmergency;
-using HL_FristAidPlatform_IBLL_Sys;
-using HL_FristAidPlatform_BLLFactory;
+using DalneTro_DTO.StationEmergency;
+using DalneTro_IBLL_Sys;
+using DalneTro_BLLFactory;
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_BLLFactory.BLL_Sys;
-using HL_FristAidPlatform_DTO.Sys;
+using DalneTro_BLLFactory.BLL_Sys;
+using DalneTro_DTO.Sys;
 using DevExpress.XtraEditors.Controls;
-using HL_FristAidPlatform_Public;
+using DalneTro_Public;
 using static ZalteVia.ReceiveInfo.UserControl_PatientArchives;
-using HL_FristAidPlatform_VO.StationEmergency;
-using HL_FristAidPlatform_MultiSystemPublic;
-using HL_FristAidPlatform_BLLFactory.BLLInterface;
-using HL_FristAidPlatform_BLLFactory.BLLImpl;
+using DalneTro_VO.StationEmergency;
+using DalneTro_MultiSystemPublic;
+using DalneTro_BLLFactory.BLLInterface;
+using DalneTro_BLLFactory.BLLImpl;
 using DevExpress.XtraEditors.Repository;
 using ZalteVia.StationEmergency.TreatmentProcess;
 
@@ -34,8 +34,8 @@ namespace ZalteVia
 
             this.timeControl_DeathTime2.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_DeathTime2.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_DeathTime2.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_DeathTime2.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_DeathTime2.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_DeathTime2.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_DeathTime2.Location = new System.Drawing.Point(144, 8);
             this.timeControl_DeathTime2.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_DeathTime2.Name = "timeControl_DeathTime2";
@@ -144,15 +144,15 @@ namespace ZalteVia
             // 
             this.timeControl_HospitalizationEndTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_HospitalizationEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_HospitalizationEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_HospitalizationEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_HospitalizationEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_HospitalizationEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_HospitalizationEndTime.Location = new System.Drawing.Point(633, 66);
             this.timeControl_HospitalizationEndTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_HospitalizationEndTime.Name = "timeControl_HospitalizationEndTime";
             this.timeControl_HospitalizationEndTime.Size = new System.Drawing.Size(210, 30);
             this.timeControl_HospitalizationEndTime.TabIndex = 325;
             this.timeControl_HospitalizationEndTime.TimeValue = "";
-            this.timeControl_HospitalizationEndTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_HospitalizationEndTime_TimeValueChanged);
+            this.timeControl_HospitalizationEndTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_HospitalizationEndTime_TimeValueChanged);
             // 
             // labelControl74
             // 
@@ -178,15 +178,15 @@ namespace ZalteVia
             // 
             this.timeControl_HospitalizationStartTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_HospitalizationStartTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_HospitalizationStartTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_HospitalizationStartTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_HospitalizationStartTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_HospitalizationStartTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_HospitalizationStartTime.Location = new System.Drawing.Point(172, 66);
             this.timeControl_HospitalizationStartTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_HospitalizationStartTime.Name = "timeControl_HospitalizationStartTime";
             this.timeControl_HospitalizationStartTime.Size = new System.Drawing.Size(210, 30);
             this.timeControl_HospitalizationStartTime.TabIndex = 322;
             this.timeControl_HospitalizationStartTime.TimeValue = "";
-            this.timeControl_HospitalizationStartTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_HospitalizationStartTime_TimeValueChanged);
+            this.timeControl_HospitalizationStartTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_HospitalizationStartTime_TimeValueChanged);
             // 
             // labelControl72
             // 
@@ -322,15 +322,15 @@ namespace ZalteVia
             // 
             this.timeControl_OutComeTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_OutComeTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_OutComeTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_OutComeTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_OutComeTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_OutComeTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_OutComeTime.Location = new System.Drawing.Point(172, 14);
             this.timeControl_OutComeTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_OutComeTime.Name = "timeControl_OutComeTime";
             this.timeControl_OutComeTime.Size = new System.Drawing.Size(210, 30);
             this.timeControl_OutComeTime.TabIndex = 314;
             this.timeControl_OutComeTime.TimeValue = "";
-            this.timeControl_OutComeTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_OutComeTime_TimeValueChanged);
+            this.timeControl_OutComeTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_OutComeTime_TimeValueChanged);
             // 
             // labelControl66
             // 
@@ -392,8 +392,8 @@ namespace ZalteVia
             // 
             this.timeControl_DeathTime4.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_DeathTime4.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_DeathTime4.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_DeathTime4.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_DeathTime4.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_DeathTime4.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_DeathTime4.Location = new System.Drawing.Point(166, 8);
             this.timeControl_DeathTime4.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_DeathTime4.Name = "timeControl_DeathTime4";
@@ -494,15 +494,15 @@ namespace ZalteVia
             // 
             this.timeControl_ObservationTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ObservationTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ObservationTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_ObservationTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_ObservationTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_ObservationTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_ObservationTime.Location = new System.Drawing.Point(172, 12);
             this.timeControl_ObservationTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ObservationTime.Name = "timeControl_ObservationTime";
             this.timeControl_ObservationTime.Size = new System.Drawing.Size(210, 30);
             this.timeControl_ObservationTime.TabIndex = 314;
             this.timeControl_ObservationTime.TimeValue = "";
-            this.timeControl_ObservationTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_ObservationTime_TimeValueChanged);
+            this.timeControl_ObservationTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_ObservationTime_TimeValueChanged);
             // 
             // labelControl59
             // 
@@ -582,15 +582,15 @@ namespace ZalteVia
             // 
             this.timeControl_DeathTime1.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_DeathTime1.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_DeathTime1.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_DeathTime1.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_DeathTime1.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_DeathTime1.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_DeathTime1.Location = new System.Drawing.Point(172, 16);
             this.timeControl_DeathTime1.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_DeathTime1.Name = "timeControl_DeathTime1";
             this.timeControl_DeathTime1.Size = new System.Drawing.Size(210, 30);
             this.timeControl_DeathTime1.TabIndex = 314;
             this.timeControl_DeathTime1.TimeValue = "";
-            this.timeControl_DeathTime1.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_DeathTime1_TimeValueChanged);
+            this.timeControl_DeathTime1.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_DeathTime1_TimeValueChanged);
             // 
             // labelControl55
             // 
@@ -670,15 +670,15 @@ namespace ZalteVia
             // 
             this.timeControl_HandoverTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_HandoverTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_HandoverTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_HandoverTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_HandoverTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_HandoverTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_HandoverTime.Location = new System.Drawing.Point(172, 10);
             this.timeControl_HandoverTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_HandoverTime.Name = "timeControl_HandoverTime";
             this.timeControl_HandoverTime.Size = new System.Drawing.Size(210, 30);
             this.timeControl_HandoverTime.TabIndex = 314;
             this.timeControl_HandoverTime.TimeValue = "";
-            this.timeControl_HandoverTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_HandoverTime_TimeValueChanged);
+            this.timeControl_HandoverTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_HandoverTime_TimeValueChanged);
             // 
             // labelControl50
             // 
@@ -739,15 +739,15 @@ namespace ZalteVia
             // 
             this.timeControl_EmergencyLeaveTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_EmergencyLeaveTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_EmergencyLeaveTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_EmergencyLeaveTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_EmergencyLeaveTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_EmergencyLeaveTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_EmergencyLeaveTime.Location = new System.Drawing.Point(172, 12);
             this.timeControl_EmergencyLeaveTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_EmergencyLeaveTime.Name = "timeControl_EmergencyLeaveTime";
             this.timeControl_EmergencyLeaveTime.Size = new System.Drawing.Size(210, 30);
             this.timeControl_EmergencyLeaveTime.TabIndex = 307;
             this.timeControl_EmergencyLeaveTime.TimeValue = "";
-            this.timeControl_EmergencyLeaveTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.timeControl_EmergencyLeaveTime_TimeValueChanged);
+            this.timeControl_EmergencyLeaveTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.timeControl_EmergencyLeaveTime_TimeValueChanged);
             // 
             // labelControl46
             // 

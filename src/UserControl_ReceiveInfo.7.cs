@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using HL_FristAidPlatform_Public;
+using DalneTro_Public;
 using DevExpress.XtraEditors;
 
 namespace ZalteVia
@@ -26,8 +26,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveOperatingRoomTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveOperatingRoomTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveOperatingRoomTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_ArriveOperatingRoomTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_ArriveOperatingRoomTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_ArriveOperatingRoomTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_ArriveOperatingRoomTime.Location = new System.Drawing.Point(148, 12);
             this.timeControl_ArriveOperatingRoomTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveOperatingRoomTime.Name = "timeControl_ArriveOperatingRoomTime";
@@ -48,8 +48,8 @@ namespace ZalteVia
             // 
             this.timeControl_LeaveOperatingRoomTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_LeaveOperatingRoomTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_LeaveOperatingRoomTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_LeaveOperatingRoomTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_LeaveOperatingRoomTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_LeaveOperatingRoomTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_LeaveOperatingRoomTime.Location = new System.Drawing.Point(578, 12);
             this.timeControl_LeaveOperatingRoomTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_LeaveOperatingRoomTime.Name = "timeControl_LeaveOperatingRoomTime";
@@ -98,8 +98,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveRescueRoomTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveRescueRoomTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveRescueRoomTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_ArriveRescueRoomTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_ArriveRescueRoomTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_ArriveRescueRoomTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_ArriveRescueRoomTime.Location = new System.Drawing.Point(148, 12);
             this.timeControl_ArriveRescueRoomTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveRescueRoomTime.Name = "timeControl_ArriveRescueRoomTime";
@@ -120,8 +120,8 @@ namespace ZalteVia
             // 
             this.timeControl_LeaveRescueRoomTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_LeaveRescueRoomTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_LeaveRescueRoomTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_LeaveRescueRoomTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_LeaveRescueRoomTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_LeaveRescueRoomTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_LeaveRescueRoomTime.Location = new System.Drawing.Point(578, 12);
             this.timeControl_LeaveRescueRoomTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_LeaveRescueRoomTime.Name = "timeControl_LeaveRescueRoomTime";
@@ -335,8 +335,8 @@ namespace ZalteVia
             // 
             this.timeControl_OtherXEndTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_OtherXEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_OtherXEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_OtherXEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_OtherXEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_OtherXEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_OtherXEndTime.Location = new System.Drawing.Point(588, 12);
             this.timeControl_OtherXEndTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_OtherXEndTime.Name = "timeControl_OtherXEndTime";
@@ -370,8 +370,8 @@ namespace ZalteVia
             // 
             this.timeControl_FASTEndTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_FASTEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_FASTEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_FASTEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_FASTEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_FASTEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_FASTEndTime.Location = new System.Drawing.Point(200, 12);
             this.timeControl_FASTEndTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_FASTEndTime.Name = "timeControl_FASTEndTime";
@@ -416,8 +416,8 @@ namespace ZalteVia
             // 
             this.timeControl_PelvisEndTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_PelvisEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_PelvisEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_PelvisEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_PelvisEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_PelvisEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_PelvisEndTime.Location = new System.Drawing.Point(200, 12);
             this.timeControl_PelvisEndTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_PelvisEndTime.Name = "timeControl_PelvisEndTime";
@@ -462,8 +462,8 @@ namespace ZalteVia
             // 
             this.timeControl_ChestXEndTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ChestXEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ChestXEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_ChestXEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_ChestXEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_ChestXEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_ChestXEndTime.Location = new System.Drawing.Point(200, 12);
             this.timeControl_ChestXEndTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ChestXEndTime.Name = "timeControl_ChestXEndTime";
@@ -529,8 +529,8 @@ namespace ZalteVia
             // 
             this.timeControl_ArriveFastCTRoomTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ArriveFastCTRoomTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ArriveFastCTRoomTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_ArriveFastCTRoomTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_ArriveFastCTRoomTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_ArriveFastCTRoomTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_ArriveFastCTRoomTime.Location = new System.Drawing.Point(200, 12);
             this.timeControl_ArriveFastCTRoomTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ArriveFastCTRoomTime.Name = "timeControl_ArriveFastCTRoomTime";
@@ -551,8 +551,8 @@ namespace ZalteVia
             // 
             this.timeControl_FastCTEndTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_FastCTEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_FastCTEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_FastCTEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_FastCTEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_FastCTEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_FastCTEndTime.Location = new System.Drawing.Point(566, 12);
             this.timeControl_FastCTEndTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_FastCTEndTime.Name = "timeControl_FastCTEndTime";
@@ -716,8 +716,8 @@ namespace ZalteVia
             // 
             this.timeControl_ProposeOperationTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_ProposeOperationTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_ProposeOperationTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_ProposeOperationTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_ProposeOperationTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_ProposeOperationTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_ProposeOperationTime.Location = new System.Drawing.Point(248, 14);
             this.timeControl_ProposeOperationTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_ProposeOperationTime.Name = "timeControl_ProposeOperationTime";
@@ -740,8 +740,8 @@ namespace ZalteVia
             // 
             this.timeControl_OperatingEndTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_OperatingEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_OperatingEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_OperatingEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_OperatingEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_OperatingEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_OperatingEndTime.Location = new System.Drawing.Point(248, 56);
             this.timeControl_OperatingEndTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_OperatingEndTime.Name = "timeControl_OperatingEndTime";
@@ -771,8 +771,8 @@ namespace ZalteVia
             // 
             this.timeControl_StartOperationTime.BackColor = System.Drawing.Color.Transparent;
             this.timeControl_StartOperationTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.timeControl_StartOperationTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyyMMdd;
-            this.timeControl_StartOperationTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HHmm;
+            this.timeControl_StartOperationTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyyMMdd;
+            this.timeControl_StartOperationTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HHmm;
             this.timeControl_StartOperationTime.Location = new System.Drawing.Point(807, 4);
             this.timeControl_StartOperationTime.Margin = new System.Windows.Forms.Padding(4);
             this.timeControl_StartOperationTime.Name = "timeControl_StartOperationTime";

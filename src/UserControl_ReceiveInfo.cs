@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_Public;
+using DalneTro_DTO;
+using DalneTro_Public;
 
 namespace ZalteVia
 {

@@ -7,9 +7,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
-using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_Public.CustomControl.BaseForms;
-using HL_FristAidPlatform_Public.CustomControl.FAControl;
+using DalneTro_Public;
+using DalneTro_Public.CustomControl.BaseForms;
+using DalneTro_Public.CustomControl.FAControl;
 using ZalteVia.Properties;
 using Newtonsoft.Json.Linq;
 using System;
@@ -100,8 +100,8 @@ namespace ZalteVia
 			// 
 			this.timeControl_ProposeAirwayTime.BackColor = System.Drawing.Color.Transparent;
 			this.timeControl_ProposeAirwayTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-			this.timeControl_ProposeAirwayTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-			this.timeControl_ProposeAirwayTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+			this.timeControl_ProposeAirwayTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+			this.timeControl_ProposeAirwayTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
 			this.timeControl_ProposeAirwayTime.Location = new System.Drawing.Point(248, 8);
 			this.timeControl_ProposeAirwayTime.Margin = new System.Windows.Forms.Padding(4);
 			this.timeControl_ProposeAirwayTime.Name = "timeControl_ProposeAirwayTime";
@@ -122,8 +122,8 @@ namespace ZalteVia
 			// 
 			this.timeControl_SuccessAirwayTime.BackColor = System.Drawing.Color.Transparent;
 			this.timeControl_SuccessAirwayTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-			this.timeControl_SuccessAirwayTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-			this.timeControl_SuccessAirwayTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+			this.timeControl_SuccessAirwayTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+			this.timeControl_SuccessAirwayTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
 			this.timeControl_SuccessAirwayTime.Location = new System.Drawing.Point(807, 8);
 			this.timeControl_SuccessAirwayTime.Margin = new System.Windows.Forms.Padding(4);
 			this.timeControl_SuccessAirwayTime.Name = "timeControl_SuccessAirwayTime";
@@ -193,8 +193,8 @@ namespace ZalteVia
 			// 
 			this.timeControl_ApplyBloodTransfusionTime.BackColor = System.Drawing.Color.Transparent;
 			this.timeControl_ApplyBloodTransfusionTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-			this.timeControl_ApplyBloodTransfusionTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-			this.timeControl_ApplyBloodTransfusionTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+			this.timeControl_ApplyBloodTransfusionTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+			this.timeControl_ApplyBloodTransfusionTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
 			this.timeControl_ApplyBloodTransfusionTime.Location = new System.Drawing.Point(248, 8);
 			this.timeControl_ApplyBloodTransfusionTime.Margin = new System.Windows.Forms.Padding(4);
 			this.timeControl_ApplyBloodTransfusionTime.Name = "timeControl_ApplyBloodTransfusionTime";
@@ -215,8 +215,8 @@ namespace ZalteVia
 			// 
 			this.timeControl_ImplementBloodTransfusionTime.BackColor = System.Drawing.Color.Transparent;
 			this.timeControl_ImplementBloodTransfusionTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-			this.timeControl_ImplementBloodTransfusionTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-			this.timeControl_ImplementBloodTransfusionTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+			this.timeControl_ImplementBloodTransfusionTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+			this.timeControl_ImplementBloodTransfusionTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
 			this.timeControl_ImplementBloodTransfusionTime.Location = new System.Drawing.Point(807, 8);
 			this.timeControl_ImplementBloodTransfusionTime.Margin = new System.Windows.Forms.Padding(4);
 			this.timeControl_ImplementBloodTransfusionTime.Name = "timeControl_ImplementBloodTransfusionTime";
@@ -303,8 +303,8 @@ namespace ZalteVia
 			// 
 			this.timeControl_ProposePleuralTime.BackColor = System.Drawing.Color.Transparent;
 			this.timeControl_ProposePleuralTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-			this.timeControl_ProposePleuralTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-			this.timeControl_ProposePleuralTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+			this.timeControl_ProposePleuralTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+			this.timeControl_ProposePleuralTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
 			this.timeControl_ProposePleuralTime.Location = new System.Drawing.Point(248, 6);
 			this.timeControl_ProposePleuralTime.Margin = new System.Windows.Forms.Padding(4);
 			this.timeControl_ProposePleuralTime.Name = "timeControl_ProposePleuralTime";
@@ -325,8 +325,8 @@ namespace ZalteVia
 			// 
 			this.timeControl_SuccessPleuralTime.BackColor = System.Drawing.Color.Transparent;
 			this.timeControl_SuccessPleuralTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-			this.timeControl_SuccessPleuralTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-			this.timeControl_SuccessPleuralTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+			this.timeControl_SuccessPleuralTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+			this.timeControl_SuccessPleuralTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
 			this.timeControl_SuccessPleuralTime.Location = new System.Drawing.Point(807, 6);
 			this.timeControl_SuccessPleuralTime.Margin = new System.Windows.Forms.Padding(4);
 			this.timeControl_SuccessPleuralTime.Name = "timeControl_SuccessPleuralTime";
@@ -828,8 +828,8 @@ namespace ZalteVia
 			// 
 			this.timeControl__DeathTime1.BackColor = System.Drawing.Color.Transparent;
 			this.timeControl__DeathTime1.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-			this.timeControl__DeathTime1.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy年MM月dd日;
-			this.timeControl__DeathTime1.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+			this.timeControl__DeathTime1.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy年MM月dd日;
+			this.timeControl__DeathTime1.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
 			this.timeControl__DeathTime1.Location = new System.Drawing.Point(130, 12);
 			this.timeControl__DeathTime1.Margin = new System.Windows.Forms.Padding(4);
 			this.timeControl__DeathTime1.Name = "timeControl__DeathTime1";

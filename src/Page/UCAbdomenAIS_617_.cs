@@ -1,6 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_DTO;
+using DalneTro_DTO;
 using System;
 using System.Windows.Forms;
 

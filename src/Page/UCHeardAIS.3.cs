@@ -1,18 +1,18 @@
 using System;
 using System.Collections.Generic;
-using HL_FristAidPlatform_Public.Console;
+using DalneTro_Public.Console;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
-using Console = HL_FristAidPlatform_Public.Console.Console;
+using Console = DalneTro_Public.Console.Console;
 using DevExpress.XtraBars.Navigation;
-using HL_FristAidPlatform_Public.DevExpress;
+using DalneTro_Public.DevExpress;
 using System.Drawing;
-using HL_FristAidPlatform_DTO.Entity;
+using DalneTro_DTO.Entity;
 using ZalteVia.Component;
-using HL_FristAidPlatform_MultiSystemPublic.BaseClass;
-using HL_FristAidPlatform_DTO.Emu;
-using HL_FristAidPlatform_DTO;
+using DalneTro_MultiSystemPublic.BaseClass;
+using DalneTro_DTO.Emu;
+using DalneTro_DTO;
 
 namespace ZalteVia.Page
 {

@@ -10,8 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
-using HL_FristAidPlatform_Public;
-using HL_FristAidPlatform_DTO;
+using DalneTro_Public;
+using DalneTro_DTO;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

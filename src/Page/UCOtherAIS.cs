@@ -1,6 +1,6 @@
 using DevExpress.XtraBars.Navigation;
-using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_Public;
+using DalneTro_DTO;
+using DalneTro_Public;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

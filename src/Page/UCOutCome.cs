@@ -1,7 +1,7 @@
 using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_Public;
+using DalneTro_DTO;
+using DalneTro_Public;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

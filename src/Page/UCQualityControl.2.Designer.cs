@@ -61,15 +61,15 @@ namespace ZalteVia.Page
             // 
             this.tiem_EmergencyLeaveTime.BackColor = System.Drawing.Color.Transparent;
             this.tiem_EmergencyLeaveTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.tiem_EmergencyLeaveTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.tiem_EmergencyLeaveTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
             
-            this.tiem_EmergencyLeaveTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.tiem_EmergencyLeaveTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm;
             this.tiem_EmergencyLeaveTime.Location = new System.Drawing.Point(120, 10);
             this.tiem_EmergencyLeaveTime.Name = "tiem_EmergencyLeaveTime";
             this.tiem_EmergencyLeaveTime.Size = new System.Drawing.Size(153, 20);
             this.tiem_EmergencyLeaveTime.TabIndex = 307;
             this.tiem_EmergencyLeaveTime.TimeValue = "";
-            this.tiem_EmergencyLeaveTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.tiem_EmergencyLeaveTime_TimeValueChanged);
+            this.tiem_EmergencyLeaveTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.tiem_EmergencyLeaveTime_TimeValueChanged);
             // 
             // labelControl144
             // 
@@ -406,15 +406,15 @@ namespace ZalteVia.Page
             // 
             this.time_OtherXEndTime.BackColor = System.Drawing.Color.Transparent;
             this.time_OtherXEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_OtherXEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_OtherXEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
             
-            this.time_OtherXEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.time_OtherXEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm;
             this.time_OtherXEndTime.Location = new System.Drawing.Point(439, 9);
             this.time_OtherXEndTime.Name = "time_OtherXEndTime";
             this.time_OtherXEndTime.Size = new System.Drawing.Size(154, 20);
             this.time_OtherXEndTime.TabIndex = 413;
             this.time_OtherXEndTime.TimeValue = "";
-            this.time_OtherXEndTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_OtherXEndTime_TimeValueChanged);
+            this.time_OtherXEndTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_OtherXEndTime_TimeValueChanged);
             this.panelControl59.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.panelControl59.Controls.Add(this.check_OtherX);
             this.panelControl59.Dock = System.Windows.Forms.DockStyle.Left;
@@ -490,15 +490,15 @@ namespace ZalteVia.Page
             // 
             this.time_FASTEndTime.BackColor = System.Drawing.Color.Transparent;
             this.time_FASTEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_FASTEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_FASTEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
             
-            this.time_FASTEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.time_FASTEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm;
             this.time_FASTEndTime.Location = new System.Drawing.Point(142, 13);
             this.time_FASTEndTime.Name = "time_FASTEndTime";
             this.time_FASTEndTime.Size = new System.Drawing.Size(154, 20);
             this.time_FASTEndTime.TabIndex = 412;
             this.time_FASTEndTime.TimeValue = "";
-            this.time_FASTEndTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_FASTEndTime_TimeValueChanged);
+            this.time_FASTEndTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_FASTEndTime_TimeValueChanged);
             // 
             // labelControl63
             // 
@@ -577,15 +577,15 @@ namespace ZalteVia.Page
             // 
             this.time_PelvisEndTime.BackColor = System.Drawing.Color.Transparent;
             this.time_PelvisEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_PelvisEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_PelvisEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
             
-            this.time_PelvisEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.time_PelvisEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm;
             this.time_PelvisEndTime.Location = new System.Drawing.Point(142, 10);
             this.time_PelvisEndTime.Name = "time_PelvisEndTime";
             this.time_PelvisEndTime.Size = new System.Drawing.Size(154, 20);
             this.time_PelvisEndTime.TabIndex = 393;
             this.time_PelvisEndTime.TimeValue = "";
-            this.time_PelvisEndTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_PelvisEndTime_TimeValueChanged);
+            this.time_PelvisEndTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_PelvisEndTime_TimeValueChanged);
             // 
             // labelControl55
             // 
@@ -702,15 +702,15 @@ namespace ZalteVia.Page
             // 
             this.time_ChestXEndTime.BackColor = System.Drawing.Color.Transparent;
             this.time_ChestXEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ChestXEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ChestXEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
             
-            this.time_ChestXEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.time_ChestXEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm;
             this.time_ChestXEndTime.Location = new System.Drawing.Point(142, 13);
             this.time_ChestXEndTime.Name = "time_ChestXEndTime";
             this.time_ChestXEndTime.Size = new System.Drawing.Size(154, 20);
             this.time_ChestXEndTime.TabIndex = 387;
             this.time_ChestXEndTime.TimeValue = "";
-            this.time_ChestXEndTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_ChestXEndTime_TimeValueChanged);
+            this.time_ChestXEndTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_ChestXEndTime_TimeValueChanged);
             // 
             // panelControl52
             // 
@@ -781,15 +781,15 @@ namespace ZalteVia.Page
             // 
             this.time_FastCTEndTime.BackColor = System.Drawing.Color.Transparent;
             this.time_FastCTEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_FastCTEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_FastCTEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
             
-            this.time_FastCTEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm;
+            this.time_FastCTEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm;
             this.time_FastCTEndTime.Location = new System.Drawing.Point(142, 12);
             this.time_FastCTEndTime.Name = "time_FastCTEndTime";
             this.time_FastCTEndTime.Size = new System.Drawing.Size(154, 20);
             this.time_FastCTEndTime.TabIndex = 381;
             this.time_FastCTEndTime.TimeValue = "";
-            this.time_FastCTEndTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_FastCTEndTime_TimeValueChanged);
+            this.time_FastCTEndTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_FastCTEndTime_TimeValueChanged);
             // 
             // labelControl54
             // 

@@ -91,27 +91,27 @@ namespace ZalteVia.Page
             // 
             this.time_icus6.BackColor = System.Drawing.Color.Transparent;
             this.time_icus6.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icus6.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icus6.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icus6.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icus6.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icus6.Location = new System.Drawing.Point(128, 10);
             this.time_icus6.Name = "time_icus6";
             this.time_icus6.Size = new System.Drawing.Size(140, 20);
             this.time_icus6.TabIndex = 335;
             this.time_icus6.TimeValue = "";
-            this.time_icus6.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icus6_TimeValueChanged);
+            this.time_icus6.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icus6_TimeValueChanged);
             // 
             // time_icue6
             // 
             this.time_icue6.BackColor = System.Drawing.Color.Transparent;
             this.time_icue6.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icue6.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icue6.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icue6.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icue6.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icue6.Location = new System.Drawing.Point(418, 12);
             this.time_icue6.Name = "time_icue6";
             this.time_icue6.Size = new System.Drawing.Size(140, 20);
             this.time_icue6.TabIndex = 338;
             this.time_icue6.TimeValue = "";
-            this.time_icue6.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icue6_TimeValueChanged);
+            this.time_icue6.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icue6_TimeValueChanged);
             // 
             // labelControl97
             // 
@@ -201,27 +201,27 @@ namespace ZalteVia.Page
             // 
             this.time_icus5.BackColor = System.Drawing.Color.Transparent;
             this.time_icus5.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icus5.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icus5.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icus5.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icus5.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icus5.Location = new System.Drawing.Point(128, 10);
             this.time_icus5.Name = "time_icus5";
             this.time_icus5.Size = new System.Drawing.Size(140, 20);
             this.time_icus5.TabIndex = 335;
             this.time_icus5.TimeValue = "";
-            this.time_icus5.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icus5_TimeValueChanged);
+            this.time_icus5.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icus5_TimeValueChanged);
             // 
             // time_icue5
             // 
             this.time_icue5.BackColor = System.Drawing.Color.Transparent;
             this.time_icue5.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icue5.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icue5.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icue5.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icue5.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icue5.Location = new System.Drawing.Point(418, 12);
             this.time_icue5.Name = "time_icue5";
             this.time_icue5.Size = new System.Drawing.Size(140, 20);
             this.time_icue5.TabIndex = 338;
             this.time_icue5.TimeValue = "";
-            this.time_icue5.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icue5_TimeValueChanged);
+            this.time_icue5.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icue5_TimeValueChanged);
             // 
             // labelControl89
             // 
@@ -311,27 +311,27 @@ namespace ZalteVia.Page
             // 
             this.time_icus4.BackColor = System.Drawing.Color.Transparent;
             this.time_icus4.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icus4.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icus4.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icus4.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icus4.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icus4.Location = new System.Drawing.Point(128, 10);
             this.time_icus4.Name = "time_icus4";
             this.time_icus4.Size = new System.Drawing.Size(140, 20);
             this.time_icus4.TabIndex = 335;
             this.time_icus4.TimeValue = "";
-            this.time_icus4.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icus4_TimeValueChanged);
+            this.time_icus4.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icus4_TimeValueChanged);
             // 
             // time_icue4
             // 
             this.time_icue4.BackColor = System.Drawing.Color.Transparent;
             this.time_icue4.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icue4.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icue4.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icue4.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icue4.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icue4.Location = new System.Drawing.Point(418, 12);
             this.time_icue4.Name = "time_icue4";
             this.time_icue4.Size = new System.Drawing.Size(140, 20);
             this.time_icue4.TabIndex = 338;
             this.time_icue4.TimeValue = "";
-            this.time_icue4.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icue4_TimeValueChanged);
+            this.time_icue4.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icue4_TimeValueChanged);
             // 
             // labelControl75
             // 
@@ -421,27 +421,27 @@ namespace ZalteVia.Page
             // 
             this.time_icus3.BackColor = System.Drawing.Color.Transparent;
             this.time_icus3.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icus3.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icus3.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icus3.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icus3.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icus3.Location = new System.Drawing.Point(128, 10);
             this.time_icus3.Name = "time_icus3";
             this.time_icus3.Size = new System.Drawing.Size(140, 20);
             this.time_icus3.TabIndex = 335;
             this.time_icus3.TimeValue = "";
-            this.time_icus3.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icus3_TimeValueChanged);
+            this.time_icus3.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icus3_TimeValueChanged);
             // 
             // time_icue3
             // 
             this.time_icue3.BackColor = System.Drawing.Color.Transparent;
             this.time_icue3.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icue3.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icue3.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icue3.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icue3.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icue3.Location = new System.Drawing.Point(418, 12);
             this.time_icue3.Name = "time_icue3";
             this.time_icue3.Size = new System.Drawing.Size(140, 20);
             this.time_icue3.TabIndex = 338;
             this.time_icue3.TimeValue = "";
-            this.time_icue3.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icue3_TimeValueChanged);
+            this.time_icue3.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icue3_TimeValueChanged);
             // 
             // labelControl16
             // 
@@ -531,27 +531,27 @@ namespace ZalteVia.Page
             // 
             this.time_icus2.BackColor = System.Drawing.Color.Transparent;
             this.time_icus2.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icus2.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icus2.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icus2.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icus2.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icus2.Location = new System.Drawing.Point(128, 10);
             this.time_icus2.Name = "time_icus2";
             this.time_icus2.Size = new System.Drawing.Size(140, 20);
             this.time_icus2.TabIndex = 335;
             this.time_icus2.TimeValue = "";
-            this.time_icus2.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icus2_TimeValueChanged);
+            this.time_icus2.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icus2_TimeValueChanged);
             // 
             // time_icue2
             // 
             this.time_icue2.BackColor = System.Drawing.Color.Transparent;
             this.time_icue2.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icue2.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icue2.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icue2.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icue2.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icue2.Location = new System.Drawing.Point(418, 12);
             this.time_icue2.Name = "time_icue2";
             this.time_icue2.Size = new System.Drawing.Size(140, 20);
             this.time_icue2.TabIndex = 338;
             this.time_icue2.TimeValue = "";
-            this.time_icue2.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icue2_TimeValueChanged);
+            this.time_icue2.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icue2_TimeValueChanged);
             // 
             // labelControl154
             // 
@@ -641,14 +641,14 @@ namespace ZalteVia.Page
             // 
             this.time_icue1.BackColor = System.Drawing.Color.Transparent;
             this.time_icue1.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icue1.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icue1.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icue1.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icue1.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icue1.Location = new System.Drawing.Point(418, 8);
             this.time_icue1.Name = "time_icue1";
             this.time_icue1.Size = new System.Drawing.Size(140, 20);
             this.time_icue1.TabIndex = 338;
             this.time_icue1.TimeValue = "";
-            this.time_icue1.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icue1_TimeValueChanged);
+            this.time_icue1.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icue1_TimeValueChanged);
             // 
             // labelControl85
             // 
@@ -672,14 +672,14 @@ namespace ZalteVia.Page
             // 
             this.time_icus1.BackColor = System.Drawing.Color.Transparent;
             this.time_icus1.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_icus1.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_icus1.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_icus1.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_icus1.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_icus1.Location = new System.Drawing.Point(128, 9);
             this.time_icus1.Name = "time_icus1";
             this.time_icus1.Size = new System.Drawing.Size(140, 20);
             this.time_icus1.TabIndex = 335;
             this.time_icus1.TimeValue = "";
-            this.time_icus1.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_icus1_TimeValueChanged);
+            this.time_icus1.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_icus1_TimeValueChanged);
             // 
             // labelControl83
             // 
@@ -846,27 +846,27 @@ namespace ZalteVia.Page
             // 
             this.time_HospitalizationEndTime.BackColor = System.Drawing.Color.Transparent;
             this.time_HospitalizationEndTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_HospitalizationEndTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_HospitalizationEndTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_HospitalizationEndTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_HospitalizationEndTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_HospitalizationEndTime.Location = new System.Drawing.Point(718, 10);
             this.time_HospitalizationEndTime.Name = "time_HospitalizationEndTime";
             this.time_HospitalizationEndTime.Size = new System.Drawing.Size(140, 20);
             this.time_HospitalizationEndTime.TabIndex = 325;
             this.time_HospitalizationEndTime.TimeValue = "";
-            this.time_HospitalizationEndTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_HospitalizationEndTime_TimeValueChanged);
+            this.time_HospitalizationEndTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_HospitalizationEndTime_TimeValueChanged);
             // 
             // time_HospitalizationStartTime
             // 
             this.time_HospitalizationStartTime.BackColor = System.Drawing.Color.Transparent;
             this.time_HospitalizationStartTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_HospitalizationStartTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.NoSecond;
-            this.time_HospitalizationStartTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.NoSecond;
+            this.time_HospitalizationStartTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.NoSecond;
+            this.time_HospitalizationStartTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.NoSecond;
             this.time_HospitalizationStartTime.Location = new System.Drawing.Point(409, 11);
             this.time_HospitalizationStartTime.Name = "time_HospitalizationStartTime";
             this.time_HospitalizationStartTime.Size = new System.Drawing.Size(154, 20);
             this.time_HospitalizationStartTime.TabIndex = 322;
             this.time_HospitalizationStartTime.TimeValue = "";
-            this.time_HospitalizationStartTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_HospitalizationStartTime_TimeValueChanged);
+            this.time_HospitalizationStartTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_HospitalizationStartTime_TimeValueChanged);
             // 
             // labelControl114
             // 

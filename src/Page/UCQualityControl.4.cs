@@ -3,16 +3,16 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_Public;
+using DalneTro_Public;
 using ZalteVia.Event;
-using HL_FristAidPlatform_DTO.Entity.Resident;
+using DalneTro_DTO.Entity.Resident;
 using DevExpress.XtraEditors.ViewInfo;
-using HL_FristAidPlatform_DTO.Entity;
-using HL_FristAidPlatform_Public.Entity;
-using HL_FristAidPlatform_DTO.DAO;
-using HL_FristAidPlatform_DTO.Entity.Trauma;
+using DalneTro_DTO.Entity;
+using DalneTro_Public.Entity;
+using DalneTro_DTO.DAO;
+using DalneTro_DTO.Entity.Trauma;
 using DevExpress.Utils;
-using HL_FristAidPlatform_Public.OwnMessageBox;
+using DalneTro_Public.OwnMessageBox;
 
 namespace ZalteVia.Page
 {
@@ -60,14 +60,14 @@ namespace ZalteVia.Page
             // 
             this.time_ProposeOperationTime.BackColor = System.Drawing.Color.Transparent;
             this.time_ProposeOperationTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ProposeOperationTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_ProposeOperationTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_ProposeOperationTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ProposeOperationTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_ProposeOperationTime.Location = new System.Drawing.Point(144, 10);
             this.time_ProposeOperationTime.Name = "time_ProposeOperationTime";
             this.time_ProposeOperationTime.Size = new System.Drawing.Size(154, 20);
             this.time_ProposeOperationTime.TabIndex = 382;
             this.time_ProposeOperationTime.TimeValue = "";
-            this.time_ProposeOperationTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_ProposeOperationTime_TimeValueChanged);
+            this.time_ProposeOperationTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_ProposeOperationTime_TimeValueChanged);
             // 
             // labelControl47
             // 
@@ -99,14 +99,14 @@ namespace ZalteVia.Page
             // 
             this.time_StartOperationTime.BackColor = System.Drawing.Color.Transparent;
             this.time_StartOperationTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_StartOperationTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_StartOperationTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_StartOperationTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_StartOperationTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_StartOperationTime.Location = new System.Drawing.Point(439, 8);
             this.time_StartOperationTime.Name = "time_StartOperationTime";
             this.time_StartOperationTime.Size = new System.Drawing.Size(154, 20);
             this.time_StartOperationTime.TabIndex = 385;
             this.time_StartOperationTime.TimeValue = "";
-            this.time_StartOperationTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_StartOperationTime_TimeValueChanged);
+            this.time_StartOperationTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_StartOperationTime_TimeValueChanged);
             // 
             // labelControl43
             // 
@@ -185,14 +185,14 @@ namespace ZalteVia.Page
             // 
             this.time_ProposeAirwayTime.BackColor = System.Drawing.Color.Transparent;
             this.time_ProposeAirwayTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ProposeAirwayTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_ProposeAirwayTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_ProposeAirwayTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ProposeAirwayTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_ProposeAirwayTime.Location = new System.Drawing.Point(145, 14);
             this.time_ProposeAirwayTime.Name = "time_ProposeAirwayTime";
             this.time_ProposeAirwayTime.Size = new System.Drawing.Size(154, 20);
             this.time_ProposeAirwayTime.TabIndex = 377;
             this.time_ProposeAirwayTime.TimeValue = "";
-            this.time_ProposeAirwayTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_ProposeAirwayTime_TimeValueChanged);
+            this.time_ProposeAirwayTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_ProposeAirwayTime_TimeValueChanged);
             // 
             // labelControl149
             // 
@@ -224,14 +224,14 @@ namespace ZalteVia.Page
             // 
             this.time_SuccessAirwayTime.BackColor = System.Drawing.Color.Transparent;
             this.time_SuccessAirwayTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_SuccessAirwayTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_SuccessAirwayTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_SuccessAirwayTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_SuccessAirwayTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_SuccessAirwayTime.Location = new System.Drawing.Point(439, 11);
             this.time_SuccessAirwayTime.Name = "time_SuccessAirwayTime";
             this.time_SuccessAirwayTime.Size = new System.Drawing.Size(154, 20);
             this.time_SuccessAirwayTime.TabIndex = 380;
             this.time_SuccessAirwayTime.TimeValue = "";
-            this.time_SuccessAirwayTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_SuccessAirwayTime_TimeValueChanged);
+            this.time_SuccessAirwayTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_SuccessAirwayTime_TimeValueChanged);
             // 
             // labelControl41
             // 
@@ -322,14 +322,14 @@ namespace ZalteVia.Page
             // 
             this.time_ApplyBloodTransfusionTime.BackColor = System.Drawing.Color.Transparent;
             this.time_ApplyBloodTransfusionTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ApplyBloodTransfusionTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_ApplyBloodTransfusionTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_ApplyBloodTransfusionTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ApplyBloodTransfusionTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_ApplyBloodTransfusionTime.Location = new System.Drawing.Point(145, 13);
             this.time_ApplyBloodTransfusionTime.Name = "time_ApplyBloodTransfusionTime";
             this.time_ApplyBloodTransfusionTime.Size = new System.Drawing.Size(154, 20);
             this.time_ApplyBloodTransfusionTime.TabIndex = 374;
             this.time_ApplyBloodTransfusionTime.TimeValue = "";
-            this.time_ApplyBloodTransfusionTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_ApplyBloodTransfusionTime_TimeValueChanged);
+            this.time_ApplyBloodTransfusionTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_ApplyBloodTransfusionTime_TimeValueChanged);
             // 
             // labelControl34
             // 
@@ -361,14 +361,14 @@ namespace ZalteVia.Page
             // 
             this.time_ImplementBloodTransfusionTime.BackColor = System.Drawing.Color.Transparent;
             this.time_ImplementBloodTransfusionTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ImplementBloodTransfusionTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_ImplementBloodTransfusionTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_ImplementBloodTransfusionTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ImplementBloodTransfusionTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_ImplementBloodTransfusionTime.Location = new System.Drawing.Point(439, 13);
             this.time_ImplementBloodTransfusionTime.Name = "time_ImplementBloodTransfusionTime";
             this.time_ImplementBloodTransfusionTime.Size = new System.Drawing.Size(154, 20);
             this.time_ImplementBloodTransfusionTime.TabIndex = 377;
             this.time_ImplementBloodTransfusionTime.TimeValue = "";
-            this.time_ImplementBloodTransfusionTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_ImplementBloodTransfusionTime_TimeValueChanged);
+            this.time_ImplementBloodTransfusionTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_ImplementBloodTransfusionTime_TimeValueChanged);
             // 
             // labelControl40
             // 
@@ -695,8 +695,8 @@ namespace ZalteVia.Page
             // 
             this.time_ArriveHospital.BackColor = System.Drawing.Color.Transparent;
             this.time_ArriveHospital.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ArriveHospital.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_ArriveHospital.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_ArriveHospital.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ArriveHospital.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_ArriveHospital.Location = new System.Drawing.Point(113, 13);
             this.time_ArriveHospital.Name = "time_ArriveHospital";
             this.time_ArriveHospital.Size = new System.Drawing.Size(154, 20);
@@ -755,8 +755,8 @@ namespace ZalteVia.Page
             // 
             this.time_DeathTime1.BackColor = System.Drawing.Color.Transparent;
             this.time_DeathTime1.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_DeathTime1.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_DeathTime1.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_DeathTime1.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_DeathTime1.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_DeathTime1.Location = new System.Drawing.Point(93, 13);
             this.time_DeathTime1.Name = "time_DeathTime1";
             this.time_DeathTime1.Size = new System.Drawing.Size(140, 20);
@@ -844,14 +844,14 @@ namespace ZalteVia.Page
             // 
             this.time_ArriveTime.BackColor = System.Drawing.Color.Transparent;
             this.time_ArriveTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ArriveTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yyyy_MM_dd;
-            this.time_ArriveTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.HH_mm_ss;
+            this.time_ArriveTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yyyy_MM_dd;
+            this.time_ArriveTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.HH_mm_ss;
             this.time_ArriveTime.Location = new System.Drawing.Point(111, 13);
             this.time_ArriveTime.Name = "time_ArriveTime";
             this.time_ArriveTime.Size = new System.Drawing.Size(140, 20);
             this.time_ArriveTime.TabIndex = 372;
             this.time_ArriveTime.TimeValue = "";
-            this.time_ArriveTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_ArriveTime_TimeValueChanged);
+            this.time_ArriveTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_ArriveTime_TimeValueChanged);
             // 
             // labelControl23
             // 

@@ -19,17 +19,17 @@ namespace ZalteVia.Page
             tablePanel1 = new DevExpress.Utils.Layout.TablePanel();
             panel_WhereAbout = new DevExpress.XtraEditors.PanelControl();
             panel_DeathTime = new DevExpress.XtraEditors.PanelControl();
-            time_DeathTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_DeathTime = new DalneTro_Public.TimeControl();
             labelControl136 = new DevExpress.XtraEditors.LabelControl();
             labelControl137 = new DevExpress.XtraEditors.LabelControl();
             panel_Other = new DevExpress.XtraEditors.PanelControl();
             txt_ExactWereabouts = new DevExpress.XtraEditors.TextEdit();
-            time_OutComeTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_OutComeTime = new DalneTro_Public.TimeControl();
             labelControl123 = new DevExpress.XtraEditors.LabelControl();
             labelControl126 = new DevExpress.XtraEditors.LabelControl();
             labelControl125 = new DevExpress.XtraEditors.LabelControl();
             panel_EmergencyStay = new DevExpress.XtraEditors.PanelControl();
-            time_ObservationTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_ObservationTime = new DalneTro_Public.TimeControl();
             radio_ObservationDead = new DevExpress.XtraEditors.RadioGroup();
             labelControl132 = new DevExpress.XtraEditors.LabelControl();
             labelControl133 = new DevExpress.XtraEditors.LabelControl();
@@ -41,7 +41,7 @@ namespace ZalteVia.Page
             memo_DeathDesc = new DevExpress.XtraEditors.MemoEdit();
             labelControl134 = new DevExpress.XtraEditors.LabelControl();
             panel_TransferHosptial = new DevExpress.XtraEditors.PanelControl();
-            time_HandoverTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_HandoverTime = new DalneTro_Public.TimeControl();
             txt_ReceivingHospital = new DevExpress.XtraEditors.TextEdit();
             labelControl141 = new DevExpress.XtraEditors.LabelControl();
             labelControl140 = new DevExpress.XtraEditors.LabelControl();
@@ -52,8 +52,8 @@ namespace ZalteVia.Page
             lbl_icu6 = new DevExpress.XtraEditors.LabelControl();
             sbuttonICU6 = new DevExpress.XtraEditors.SimpleButton();
             labelControl93 = new DevExpress.XtraEditors.LabelControl();
-            time_icus6 = new HL_FristAidPlatform_Public.TimeControl();
-            time_icue6 = new HL_FristAidPlatform_Public.TimeControl();
+            time_icus6 = new DalneTro_Public.TimeControl();
+            time_icue6 = new DalneTro_Public.TimeControl();
             labelControl97 = new DevExpress.XtraEditors.LabelControl();
             labelControl105 = new DevExpress.XtraEditors.LabelControl();
             labelControl106 = new DevExpress.XtraEditors.LabelControl();
@@ -62,8 +62,8 @@ namespace ZalteVia.Page
             lbl_icu5 = new DevExpress.XtraEditors.LabelControl();
             sbuttonICU5 = new DevExpress.XtraEditors.SimpleButton();
             labelControl88 = new DevExpress.XtraEditors.LabelControl();
-            time_icus5 = new HL_FristAidPlatform_Public.TimeControl();
-            time_icue5 = new HL_FristAidPlatform_Public.TimeControl();
+            time_icus5 = new DalneTro_Public.TimeControl();
+            time_icue5 = new DalneTro_Public.TimeControl();
             labelControl89 = new DevExpress.XtraEditors.LabelControl();
             labelControl90 = new DevExpress.XtraEditors.LabelControl();
             labelControl91 = new DevExpress.XtraEditors.LabelControl();
@@ -72,8 +72,8 @@ namespace ZalteVia.Page
             lbl_icu4 = new DevExpress.XtraEditors.LabelControl();
             sbuttonICU4 = new DevExpress.XtraEditors.SimpleButton();
             labelControl74 = new DevExpress.XtraEditors.LabelControl();
-            time_icus4 = new HL_FristAidPlatform_Public.TimeControl();
-            time_icue4 = new HL_FristAidPlatform_Public.TimeControl();
+            time_icus4 = new DalneTro_Public.TimeControl();
+            time_icue4 = new DalneTro_Public.TimeControl();
             labelControl75 = new DevExpress.XtraEditors.LabelControl();
             labelControl76 = new DevExpress.XtraEditors.LabelControl();
             labelControl77 = new DevExpress.XtraEditors.LabelControl();
@@ -82,8 +82,8 @@ namespace ZalteVia.Page
             lbl_icu3 = new DevExpress.XtraEditors.LabelControl();
             sbuttonICU3 = new DevExpress.XtraEditors.SimpleButton();
             labelControl15 = new DevExpress.XtraEditors.LabelControl();
-            time_icus3 = new HL_FristAidPlatform_Public.TimeControl();
-            time_icue3 = new HL_FristAidPlatform_Public.TimeControl();
+            time_icus3 = new DalneTro_Public.TimeControl();
+            time_icue3 = new DalneTro_Public.TimeControl();
             labelControl16 = new DevExpress.XtraEditors.LabelControl();
             labelControl48 = new DevExpress.XtraEditors.LabelControl();
             labelControl65 = new DevExpress.XtraEditors.LabelControl();
@@ -92,8 +92,8 @@ namespace ZalteVia.Page
             lbl_icu2 = new DevExpress.XtraEditors.LabelControl();
             sbuttonICU2 = new DevExpress.XtraEditors.SimpleButton();
             labelControl142 = new DevExpress.XtraEditors.LabelControl();
-            time_icus2 = new HL_FristAidPlatform_Public.TimeControl();
-            time_icue2 = new HL_FristAidPlatform_Public.TimeControl();
+            time_icus2 = new DalneTro_Public.TimeControl();
+            time_icue2 = new DalneTro_Public.TimeControl();
             labelControl154 = new DevExpress.XtraEditors.LabelControl();
             labelControl153 = new DevExpress.XtraEditors.LabelControl();
             labelControl143 = new DevExpress.XtraEditors.LabelControl();
@@ -102,10 +102,10 @@ namespace ZalteVia.Page
             lbl_icu1 = new DevExpress.XtraEditors.LabelControl();
             labelControl108 = new DevExpress.XtraEditors.LabelControl();
             sbuttonICU = new DevExpress.XtraEditors.SimpleButton();
-            time_icue1 = new HL_FristAidPlatform_Public.TimeControl();
+            time_icue1 = new DalneTro_Public.TimeControl();
             labelControl85 = new DevExpress.XtraEditors.LabelControl();
             labelControl86 = new DevExpress.XtraEditors.LabelControl();
-            time_icus1 = new HL_FristAidPlatform_Public.TimeControl();
+            time_icus1 = new DalneTro_Public.TimeControl();
             labelControl83 = new DevExpress.XtraEditors.LabelControl();
             labelControl84 = new DevExpress.XtraEditors.LabelControl();
             panelControl22 = new DevExpress.XtraEditors.PanelControl();
@@ -121,8 +121,8 @@ namespace ZalteVia.Page
             panelControl20 = new DevExpress.XtraEditors.PanelControl();
             look_Hospitalization = new DevExpress.XtraEditors.LookUpEdit();
             lbl_HospitalizationDays = new DevExpress.XtraEditors.LabelControl();
-            time_HospitalizationEndTime = new HL_FristAidPlatform_Public.TimeControl();
-            time_HospitalizationStartTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_HospitalizationEndTime = new DalneTro_Public.TimeControl();
+            time_HospitalizationStartTime = new DalneTro_Public.TimeControl();
             labelControl114 = new DevExpress.XtraEditors.LabelControl();
             labelControl115 = new DevExpress.XtraEditors.LabelControl();
             labelControl116 = new DevExpress.XtraEditors.LabelControl();
@@ -134,7 +134,7 @@ namespace ZalteVia.Page
             labelControl72 = new DevExpress.XtraEditors.LabelControl();
             radio_TreatmentOutcome = new DevExpress.XtraEditors.RadioGroup();
             labelControl14 = new DevExpress.XtraEditors.LabelControl();
-            tiem_EmergencyLeaveTime = new HL_FristAidPlatform_Public.TimeControl();
+            tiem_EmergencyLeaveTime = new DalneTro_Public.TimeControl();
             labelControl144 = new DevExpress.XtraEditors.LabelControl();
             panelControl14 = new DevExpress.XtraEditors.PanelControl();
             lbl_emergencystay = new DevExpress.XtraEditors.LabelControl();
@@ -161,7 +161,7 @@ namespace ZalteVia.Page
             labelControl64 = new DevExpress.XtraEditors.LabelControl();
             txt_OtherXType = new DevExpress.XtraEditors.TextEdit();
             labelControl66 = new DevExpress.XtraEditors.LabelControl();
-            time_OtherXEndTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_OtherXEndTime = new DalneTro_Public.TimeControl();
             panelControl59 = new DevExpress.XtraEditors.PanelControl();
             check_OtherX = new DevExpress.XtraEditors.CheckEdit();
             panelControl54 = new DevExpress.XtraEditors.PanelControl();
@@ -169,7 +169,7 @@ namespace ZalteVia.Page
             lbl_fastmsg = new DevExpress.XtraEditors.LabelControl();
             labelControl67 = new DevExpress.XtraEditors.LabelControl();
             lbl_fast = new DevExpress.XtraEditors.LabelControl();
-            time_FASTEndTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_FASTEndTime = new DalneTro_Public.TimeControl();
             labelControl63 = new DevExpress.XtraEditors.LabelControl();
             labelControl62 = new DevExpress.XtraEditors.LabelControl();
             panelControl56 = new DevExpress.XtraEditors.PanelControl();
@@ -177,7 +177,7 @@ namespace ZalteVia.Page
             panelControl13 = new DevExpress.XtraEditors.PanelControl();
             panel_Pelvis = new DevExpress.XtraEditors.PanelControl();
             lbl_pelvis = new DevExpress.XtraEditors.LabelControl();
-            time_PelvisEndTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_PelvisEndTime = new DalneTro_Public.TimeControl();
             labelControl55 = new DevExpress.XtraEditors.LabelControl();
             labelControl57 = new DevExpress.XtraEditors.LabelControl();
             labelControl56 = new DevExpress.XtraEditors.LabelControl();
@@ -189,14 +189,14 @@ namespace ZalteVia.Page
             labelControl51 = new DevExpress.XtraEditors.LabelControl();
             labelControl50 = new DevExpress.XtraEditors.LabelControl();
             labelControl52 = new DevExpress.XtraEditors.LabelControl();
-            time_ChestXEndTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_ChestXEndTime = new DalneTro_Public.TimeControl();
             panelControl52 = new DevExpress.XtraEditors.PanelControl();
             check_ChestX = new DevExpress.XtraEditors.CheckEdit();
             panelControl18 = new DevExpress.XtraEditors.PanelControl();
             panel_FastCT = new DevExpress.XtraEditors.PanelControl();
             lbl_fastctmsg = new DevExpress.XtraEditors.LabelControl();
             lbl_fastct = new DevExpress.XtraEditors.LabelControl();
-            time_FastCTEndTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_FastCTEndTime = new DalneTro_Public.TimeControl();
             labelControl54 = new DevExpress.XtraEditors.LabelControl();
             labelControl61 = new DevExpress.XtraEditors.LabelControl();
             labelControl60 = new DevExpress.XtraEditors.LabelControl();
@@ -208,11 +208,11 @@ namespace ZalteVia.Page
             panel_EmergencyOperation = new DevExpress.XtraEditors.PanelControl();
             lbl_operationmsg = new DevExpress.XtraEditors.LabelControl();
             lbl_operation = new DevExpress.XtraEditors.LabelControl();
-            time_ProposeOperationTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_ProposeOperationTime = new DalneTro_Public.TimeControl();
             labelControl47 = new DevExpress.XtraEditors.LabelControl();
             labelControl38 = new DevExpress.XtraEditors.LabelControl();
             labelControl37 = new DevExpress.XtraEditors.LabelControl();
-            time_StartOperationTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_StartOperationTime = new DalneTro_Public.TimeControl();
             labelControl43 = new DevExpress.XtraEditors.LabelControl();
             labelControl44 = new DevExpress.XtraEditors.LabelControl();
             panelControl48 = new DevExpress.XtraEditors.PanelControl();
@@ -220,11 +220,11 @@ namespace ZalteVia.Page
             panelControl43 = new DevExpress.XtraEditors.PanelControl();
             panel_ArtificialAirway = new DevExpress.XtraEditors.PanelControl();
             lbl_airway = new DevExpress.XtraEditors.LabelControl();
-            time_ProposeAirwayTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_ProposeAirwayTime = new DalneTro_Public.TimeControl();
             labelControl149 = new DevExpress.XtraEditors.LabelControl();
             labelControl36 = new DevExpress.XtraEditors.LabelControl();
             labelControl35 = new DevExpress.XtraEditors.LabelControl();
-            time_SuccessAirwayTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_SuccessAirwayTime = new DalneTro_Public.TimeControl();
             labelControl41 = new DevExpress.XtraEditors.LabelControl();
             labelControl42 = new DevExpress.XtraEditors.LabelControl();
             panelControl45 = new DevExpress.XtraEditors.PanelControl();
@@ -233,11 +233,11 @@ namespace ZalteVia.Page
             panel_BloodTransfusion = new DevExpress.XtraEditors.PanelControl();
             lbl_bloodmsg = new DevExpress.XtraEditors.LabelControl();
             lbl_blood = new DevExpress.XtraEditors.LabelControl();
-            time_ApplyBloodTransfusionTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_ApplyBloodTransfusionTime = new DalneTro_Public.TimeControl();
             labelControl34 = new DevExpress.XtraEditors.LabelControl();
             labelControl152 = new DevExpress.XtraEditors.LabelControl();
             labelControl32 = new DevExpress.XtraEditors.LabelControl();
-            time_ImplementBloodTransfusionTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_ImplementBloodTransfusionTime = new DalneTro_Public.TimeControl();
             labelControl40 = new DevExpress.XtraEditors.LabelControl();
             labelControl39 = new DevExpress.XtraEditors.LabelControl();
             panelControl38 = new DevExpress.XtraEditors.PanelControl();
@@ -265,12 +265,12 @@ namespace ZalteVia.Page
             pictureEdit3 = new DevExpress.XtraEditors.PictureEdit();
             panelControl4 = new DevExpress.XtraEditors.PanelControl();
             panelControl6 = new DevExpress.XtraEditors.PanelControl();
-            time_ArriveHospital = new HL_FristAidPlatform_Public.TimeControl();
+            time_ArriveHospital = new DalneTro_Public.TimeControl();
             labelControl49 = new DevExpress.XtraEditors.LabelControl();
             labelControl53 = new DevExpress.XtraEditors.LabelControl();
             panel_ReceiveDepartment = new DevExpress.XtraEditors.PanelControl();
             panel_Death1 = new DevExpress.XtraEditors.PanelControl();
-            time_DeathTime1 = new HL_FristAidPlatform_Public.TimeControl();
+            time_DeathTime1 = new DalneTro_Public.TimeControl();
             labelControl156 = new DevExpress.XtraEditors.LabelControl();
             labelControl157 = new DevExpress.XtraEditors.LabelControl();
             panelControl40 = new DevExpress.XtraEditors.PanelControl();
@@ -278,7 +278,7 @@ namespace ZalteVia.Page
             labelControl11 = new DevExpress.XtraEditors.LabelControl();
             labelControl8 = new DevExpress.XtraEditors.LabelControl();
             panelControl39 = new DevExpress.XtraEditors.PanelControl();
-            time_ArriveTime = new HL_FristAidPlatform_Public.TimeControl();
+            time_ArriveTime = new DalneTro_Public.TimeControl();
             labelControl23 = new DevExpress.XtraEditors.LabelControl();
             labelControl24 = new DevExpress.XtraEditors.LabelControl();
             panelControl35 = new DevExpress.XtraEditors.PanelControl();
@@ -303,7 +303,7 @@ namespace ZalteVia.Page
             pictureEdit1 = new DevExpress.XtraEditors.PictureEdit();
             panelControl1 = new DevExpress.XtraEditors.PanelControl();
             panel_LeaveTime = new DevExpress.XtraEditors.PanelControl();
-            time_LeaveScene = new HL_FristAidPlatform_Public.TimeControl();
+            time_LeaveScene = new DalneTro_Public.TimeControl();
             labelControl13 = new DevExpress.XtraEditors.LabelControl();
             labelControl12 = new DevExpress.XtraEditors.LabelControl();
             panel_Comeway1 = new DevExpress.XtraEditors.PanelControl();
@@ -579,14 +579,14 @@ namespace ZalteVia.Page
             // 
             this.time_DeathTime.BackColor = System.Drawing.Color.Transparent;
             this.time_DeathTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_DeathTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yMd;
-            this.time_DeathTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Hms;
+            this.time_DeathTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yMd;
+            this.time_DeathTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.Hms;
             this.time_DeathTime.Location = new System.Drawing.Point(128, 5);
             this.time_DeathTime.Name = "time_DeathTime";
             this.time_DeathTime.Size = new System.Drawing.Size(140, 20);
             this.time_DeathTime.TabIndex = 314;
             this.time_DeathTime.TimeValue = "";
-            this.time_DeathTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_DeathTime_TimeValueChanged);
+            this.time_DeathTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_DeathTime_TimeValueChanged);
             // 
             // labelControl136
             // 
@@ -632,14 +632,14 @@ namespace ZalteVia.Page
             // 
             this.time_OutComeTime.BackColor = System.Drawing.Color.Transparent;
             this.time_OutComeTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_OutComeTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yMd;
-            this.time_OutComeTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Hms;
+            this.time_OutComeTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yMd;
+            this.time_OutComeTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.Hms;
             this.time_OutComeTime.Location = new System.Drawing.Point(128, 13);
             this.time_OutComeTime.Name = "time_OutComeTime";
             this.time_OutComeTime.Size = new System.Drawing.Size(140, 20);
             this.time_OutComeTime.TabIndex = 328;
             this.time_OutComeTime.TimeValue = "";
-            this.time_OutComeTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_OutComeTime_TimeValueChanged);
+            this.time_OutComeTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_OutComeTime_TimeValueChanged);
             // 
             // labelControl123
             // 
@@ -689,8 +689,8 @@ namespace ZalteVia.Page
             // 
             this.time_ObservationTime.BackColor = System.Drawing.Color.Transparent;
             this.time_ObservationTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_ObservationTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yMd;
-            this.time_ObservationTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Hms;
+            this.time_ObservationTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yMd;
+            this.time_ObservationTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.Hms;
             this.time_ObservationTime.Location = new System.Drawing.Point(128, 15);
             this.time_ObservationTime.Name = "time_ObservationTime";
             this.time_ObservationTime.Size = new System.Drawing.Size(140, 20);
@@ -807,14 +807,14 @@ namespace ZalteVia.Page
             // 
             this.time_HandoverTime.BackColor = System.Drawing.Color.Transparent;
             this.time_HandoverTime.defaultBoolean = DevExpress.Utils.DefaultBoolean.True;
-            this.time_HandoverTime.FormatString_Date = HL_FristAidPlatform_Public.TimeControl.DateFormat.yMd;
-            this.time_HandoverTime.FormatString_Time = HL_FristAidPlatform_Public.TimeControl.TimeFormat.Hms;
+            this.time_HandoverTime.FormatString_Date = DalneTro_Public.TimeControl.DateFormat.yMd;
+            this.time_HandoverTime.FormatString_Time = DalneTro_Public.TimeControl.TimeFormat.Hms;
             this.time_HandoverTime.Location = new System.Drawing.Point(128, 12);
             this.time_HandoverTime.Name = "time_HandoverTime";
             this.time_HandoverTime.Size = new System.Drawing.Size(140, 20);
             this.time_HandoverTime.TabIndex = 314;
             this.time_HandoverTime.TimeValue = "";
-            this.time_HandoverTime.TimeValueChanged += new HL_FristAidPlatform_Public.TimeControl.TimeChanged(this.time_HandoverTime_TimeValueChanged);
+            this.time_HandoverTime.TimeValueChanged += new DalneTro_Public.TimeControl.TimeChanged(this.time_HandoverTime_TimeValueChanged);
             // 
             // txt_ReceivingHospital
             // 

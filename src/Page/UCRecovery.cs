@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
-using HL_FristAidPlatform_DTO;
-using HL_FristAidPlatform_Public;
+using DalneTro_DTO;
+using DalneTro_Public;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -267,7 +267,7 @@ namespace ZalteVia.Page
                 string url = "api/service/T_Service_Trauma_Recovery/SaveRecovery";
                 ClientFactory<TraumaRecovery> factory = new HttpClientFactory<TraumaRecovery>();
                 Client<TraumaRecovery> client = factory.VisitFactory();
-                HL_FristAidPlatform_DTO.ListEntity<TraumaRecovery> info = client.Post(url, model_list);
+                DalneTro_DTO.ListEntity<TraumaRecovery> info = client.Post(url, model_list);
                 if (info.Success)
                 {
                     if (!string.IsNullOrEmpty(info.DataString))

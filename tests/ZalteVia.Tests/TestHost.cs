@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZalteVia.Tests
+{
+    /// <summary>
+    /// Starts stubs/ApiServer once on a free 127.0.0.1 port and points ApiBaseUrl at it;
+    /// hosts pages in shown forms and answers the modal dialogs they open.
+    /// </summary>
+    public static class TestHost
+    {
+        static Process server;
+
+        public static string BaseUrl { get; private set; }
+
+        public static void StartServer()
+        {
+            if (server != null) return;
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            BaseUrl = $"http://127.0.0.1:{port}/";
+
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs", "ApiServer"))) dir = Path.GetDirectoryName(dir);
+            string dll = Directory.GetFiles(Path.Combine(dir, "stubs", "ApiServer", "bin"), "ApiServer.dll", SearchOption.AllDirectories).First();
+            server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --urls {BaseUrl}")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                WorkingDirectory = Path.GetDirectoryName(dll),
+            });
+            server.OutputDataReceived += (s, e) => { };
+            server.BeginOutputReadLine();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
+
+            // The test's own settings: ApiBaseUrl points at the server just started.
+            var settings = ConfigurationManager.AppSettings;
+            typeof(System.Collections.Specialized.NameObjectCollectionBase)
+                .GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(settings, false);
+            settings.Set("ApiBaseUrl", BaseUrl);
+
+            for (int i = 0; i < 300; i++)
+            {
+                try
+                {
+                    using (var client = new WebClient()) client.DownloadString(BaseUrl + "api/service/T_Service_Trauma_Recovery/GetRecery?patientGuid=ping");
+                    return;
+                }
+                catch (WebException ex) when (ex.Response != null) { return; }
+                catch (WebException) { System.Threading.Thread.Sleep(100); }
+            }
+            throw new InvalidOperationException("stubs/ApiServer did not start");
+        }
+
+        /// <summary>
+        /// Shows the control in a form, so that its Load runs.
+        /// </summary>
+        public static Form Show(Control control)
+        {
+            StartServer();
+            Form form = control as Form;
+            if (form == null)
+            {
+                form = new Form { Width = 1300, Height = 900 };
+                control.Dock = DockStyle.Fill;
+                form.Controls.Add(control);
+            }
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs the action; each modal dialog it opens is answered with the result given
+        /// (or by the handler, which may act on the dialog first). Returns the dialogs' texts.
+        /// </summary>
+        public static List<string> Answer(Action action, DialogResult result = DialogResult.OK, Action<Form> handler = null)
+        {
+            var texts = new List<string>();
+            var open = Application.OpenForms.Cast<Form>().ToList();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (open.Contains(f) || !f.Modal) continue;
+                    texts.Add(f.Text + "|" + string.Join("|", AllText(f)));
+                    open.Add(f);
+                    handler?.Invoke(f);
+                    f.DialogResult = result;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        static IEnumerable<string> AllText(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                if (!string.IsNullOrEmpty(child.Text)) yield return child.Text;
+                foreach (string t in AllText(child)) yield return t;
+            }
+        }
+    }
+}
