@@ -114,7 +114,11 @@ namespace DevExpress.XtraBars.Navigation
         public TabPane()
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
-            Padding = new Padding(0, TabHeight, 0, 0);
+        }
+
+        public override Rectangle DisplayRectangle
+        {
+            get { return new Rectangle(0, TabHeight, ClientSize.Width, Math.Max(0, ClientSize.Height - TabHeight)); }
         }
 
         public PageProperties PageProperties { get; } = new PageProperties();
