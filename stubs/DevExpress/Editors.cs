@@ -167,15 +167,6 @@ namespace DevExpress.XtraEditors
             Cursor = Cursors.Hand;
             ForeColor = Color.FromArgb(0, 102, 204);
         }
-
-        protected override void OnFontChanged(EventArgs e)
-        {
-            base.OnFontChanged(e);
-            if (!Font.Underline)
-            {
-                Font = new Font(Font, Font.Style | FontStyle.Underline);
-            }
-        }
     }
 
     public class SimpleButtonImageOptions
@@ -234,6 +225,7 @@ namespace DevExpress.XtraEditors
         internal TextEdit(RepositoryItemTextEdit properties)
         {
             Properties = properties;
+            BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             properties.Appearance = new AppearanceObject(this);
             properties.PropertiesChanged += (s, e) =>
             {
@@ -333,7 +325,6 @@ namespace DevExpress.XtraEditors
 
         public LookUpEdit()
         {
-            DropDownStyle = ComboBoxStyle.DropDownList;
             Properties = new RepositoryItemLookUpEdit();
             Properties.Appearance = new AppearanceObject(this);
             Properties.PropertiesChanged += (s, e) => Rebind();
@@ -348,6 +339,7 @@ namespace DevExpress.XtraEditors
             {
                 editValue = value;
                 SelectedIndex = Find(value);
+                ShowNullText();
             }
         }
 
@@ -382,6 +374,21 @@ namespace DevExpress.XtraEditors
             }
             EndUpdate();
             SelectedIndex = Find(editValue);
+            ShowNullText();
+        }
+
+        private void ShowNullText()
+        {
+            if (SelectedIndex < 0)
+            {
+                Text = Properties.NullText ?? "";
+            }
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            e.Handled = true;
+            base.OnKeyPress(e);
         }
 
         private static object Field(object row, string member)
@@ -410,7 +417,7 @@ namespace DevExpress.XtraEditors
         {
             Properties = new RepositoryItemCheckEdit();
             Properties.Appearance = new AppearanceObject(this);
-            Properties.PropertiesChanged += (s, e) => Text = Properties.Caption;
+            Properties.PropertiesChanged += (s, e) => Text = Properties.Caption ?? Text;
         }
 
         public RepositoryItemCheckEdit Properties { get; }

@@ -180,8 +180,8 @@ namespace DevExpress.XtraEditors.Repository
             PropertiesChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public void BeginInit() { }
-        public void EndInit() { }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
