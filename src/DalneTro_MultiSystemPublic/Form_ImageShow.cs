@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 
 namespace DalneTro_MultiSystemPublic

@@ -17,7 +17,7 @@ namespace DalneTro_Public
         /// <summary>
         /// 接口地址：配置的 ApiBaseUrl 加相对地址
         /// </summary>
-        public static string ApiUrl(string url)
+        internal static string ApiUrl(string url)
         {
             return ConfigurationManager.AppSettings["ApiBaseUrl"] + url;
         }
@@ -25,7 +25,7 @@ namespace DalneTro_Public
         /// <summary>
         /// GET 接口，返回应答原文
         /// </summary>
-        public static string GetString(string url)
+        private static string GetString(string url)
         {
             using (WebClient client = new WebClient())
             {

@@ -54,6 +54,8 @@ namespace DalneTro_Public
             checkBox_Value = new CheckBox();
             checkBox_Value.Dock = DockStyle.Left;
             checkBox_Value.Width = 18;
+            checkBox_Value.CheckAlign = System.Drawing.ContentAlignment.TopCenter;
+            checkBox_Value.Padding = new Padding(0, 3, 0, 0);
             checkBox_Value.CheckedChanged += checkBox_Value_CheckedChanged;
 
             dateTimePicker_Value = new DateTimePicker();
