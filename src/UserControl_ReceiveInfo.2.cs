@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DalneTro_DTO;
 using DalneTro_Public;
-using Microsoft.AspNetCore.SignalR.Client;
 using System;
 using System.Windows.Forms;
 
@@ -26,6 +25,8 @@ namespace ZalteVia
                     // reads as "" here and in every field below. An empty or unknown value is
                     // treated as not "1", which shows the panels.
                     var ComeHosptialWay = ReceiveInfoDT.Rows[0]["ComeHosptialWay"]?.ToString() ?? "";
+                    // Save reads the same value from s to skip the complaint and examination block.
+                    s = ComeHosptialWay;
                     // The value "1" hides these four panels. It also skips the complaint and
                     // examination block further down, so loading stays in step with what is
                     // visible.
@@ -399,15 +400,15 @@ namespace ZalteVia
                         textEdit_ResidenceTime3.EditValue = ReceiveInfoDT.Rows[0]["ResidenceTime"]?.ToString() ?? "";
                         // 观察是否死亡
                         radioGroup_ObservationDead.EditValue = ReceiveInfoDT.Rows[0]["ObservationDead"]?.ToString() ?? "";
-                        // The death time and reason for observed patients are filled only when the
-                        // group reads "1". Otherwise both controls keep their previous values.
+                        // The death time for observed patients is filled only when the group reads
+                        // "1". Otherwise it keeps its previous value.
                         if ((radioGroup_ObservationDead.EditValue?.ToString() ?? "") == "1")
                         {
                             // 死亡时间
                             timeControl_DeathTime4.TimeValue = ReceiveInfoDT.Rows[0]["DeathTime"]?.ToString() ?? "";
-                            // 留观死亡原因
-                            memoEdit_KeepInDesc.Text = ReceiveInfoDT.Rows[0]["KeepInDesc"]?.ToString() ?? "";
                         }
+                        // 留观原因描述
+                        memoEdit_KeepInDesc.Text = ReceiveInfoDT.Rows[0]["KeepInDesc"]?.ToString() ?? "";
                     }
                     // 去向出留-外出检查
                     else if (comboBoxEdit_Whereabouts.SelectedIndex == 6)

@@ -237,11 +237,10 @@ namespace ZalteVia
                                 DateTime staringTime = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                                 DateTime setTime = Convert.ToDateTime(timeControl_EmergencyLeaveTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
-                                // Only the Minutes component of the TimeSpan is kept, so hours and
-                                // days are dropped and the value stays within -59..59. A span of 2
-                                // h 25 min is stored as "25". The same holds for every
+                                // The whole span in minutes is kept, hours and days included: a
+                                // span of 2 h 25 min is stored as "145". The same holds for every
                                 // ResidenceTime assignment below.
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         else
@@ -253,7 +252,7 @@ namespace ZalteVia
                                 DateTime staringTime = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                                 DateTime setTime = Convert.ToDateTime(timeControl_EmergencyLeaveTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         _TraumaReceptionInformationModelDTO.TreatmentOutcome = radioGroup_TreatmentOutcome.EditValue?.ToString() ?? "";
@@ -272,7 +271,7 @@ namespace ZalteVia
                                 DateTime staringTime = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                                 DateTime setTime = Convert.ToDateTime(timeControl_HospitalizationStartTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         else
@@ -284,7 +283,7 @@ namespace ZalteVia
                                 DateTime staringTime = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                                 DateTime setTime = Convert.ToDateTime(timeControl_HospitalizationStartTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
 
@@ -346,7 +345,7 @@ namespace ZalteVia
                                 DateTime staringTime = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                                 DateTime setTime = Convert.ToDateTime(timeControl_HandoverTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         else
@@ -358,7 +357,7 @@ namespace ZalteVia
                                 DateTime staringTime = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                                 DateTime setTime = Convert.ToDateTime(timeControl_HandoverTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                     }
@@ -380,7 +379,7 @@ namespace ZalteVia
                                 DateTime setTime = Convert.ToDateTime(timeControl_DeathTime1.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
 
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         else
@@ -393,7 +392,7 @@ namespace ZalteVia
                                 DateTime setTime = Convert.ToDateTime(timeControl_DeathTime1.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
 
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         _TraumaReceptionInformationModelDTO.DeathDesc = memoEdit_DeathDesc.EditValue?.ToString() ?? "";
@@ -413,7 +412,7 @@ namespace ZalteVia
                                 DateTime staringTime = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                                 DateTime setTime = Convert.ToDateTime(timeControl_ObservationTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         else
@@ -425,7 +424,7 @@ namespace ZalteVia
                                 DateTime staringTime = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                                 DateTime setTime = Convert.ToDateTime(timeControl_ObservationTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         _TraumaReceptionInformationModelDTO.ObservationDead = radioGroup_ObservationDead.EditValue?.ToString() ?? "";
@@ -454,7 +453,7 @@ namespace ZalteVia
                                 DateTime setTime = Convert.ToDateTime(timeControl_OutComeTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
 
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
                         else
@@ -467,7 +466,7 @@ namespace ZalteVia
                                 DateTime setTime = Convert.ToDateTime(timeControl_OutComeTime.TimeValue ?? "");
                                 date1 = PublicClass.DiffMinutes(staringTime, setTime);
 
-                                _TraumaReceptionInformationModelDTO.ResidenceTime = date1.Minutes.ToString() ?? "";
+                                _TraumaReceptionInformationModelDTO.ResidenceTime = ((int)date1.TotalMinutes).ToString() ?? "";
                             }
                         }
 

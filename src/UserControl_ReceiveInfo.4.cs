@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DalneTro_Public;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DalneTro_DTO;
 using Newtonsoft.Json;
@@ -255,7 +254,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_EmergencyLeaveTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                     else
@@ -266,7 +265,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_EmergencyLeaveTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                 }
@@ -283,7 +282,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_HospitalizationStartTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime6.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime6.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                     else
@@ -294,7 +293,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_HospitalizationStartTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime6.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime6.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                 }
@@ -311,7 +310,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_HandoverTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime1.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime1.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                     else
@@ -322,7 +321,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_HandoverTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime1.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime1.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                 }
@@ -339,7 +338,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_DeathTime1.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime2.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime2.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                     else
@@ -350,7 +349,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_DeathTime1.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime2.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime2.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                 }
@@ -367,7 +366,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_ObservationTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime3.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime3.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                     else
@@ -378,7 +377,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_ObservationTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime3.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime3.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                 }
@@ -395,7 +394,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveEmergencyTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_OutComeTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime5.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime5.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                     else
@@ -406,7 +405,7 @@ namespace ZalteVia
                             DateTime hsdsj = Convert.ToDateTime(timeControl_ArriveOutpatientTime.TimeValue);
                             DateTime hsdndsj = Convert.ToDateTime(timeControl_OutComeTime.TimeValue);
                             ts = PublicClass.DiffMinutes(hsdsj, hsdndsj);
-                            textEdit_ResidenceTime5.Text = ts.Minutes.ToString();
+                            textEdit_ResidenceTime5.Text = ((int)ts.TotalMinutes).ToString();
                         }
                     }
                 }

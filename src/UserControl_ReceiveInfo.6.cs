@@ -1,21 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DalneTro_DTO.StationEmergency;
-using DalneTro_IBLL_Sys;
-using DalneTro_BLLFactory;
 using DevExpress.XtraEditors;
-using DalneTro_BLLFactory.BLL_Sys;
-using DalneTro_DTO.Sys;
 using DevExpress.XtraEditors.Controls;
 using DalneTro_Public;
-using static ZalteVia.ReceiveInfo.UserControl_PatientArchives;
-using DalneTro_VO.StationEmergency;
 using DalneTro_MultiSystemPublic;
-using DalneTro_BLLFactory.BLLInterface;
-using DalneTro_BLLFactory.BLLImpl;
 using DevExpress.XtraEditors.Repository;
-using ZalteVia.StationEmergency.TreatmentProcess;
 
 namespace ZalteVia
 {

@@ -1,15 +1,9 @@
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DalneTro_Public;
-using DalneTro_Public.CustomControl.BaseForms;
-using DalneTro_Public.CustomControl.FAControl;
 using ZalteVia.Properties;
 using Newtonsoft.Json.Linq;
 using System;
