@@ -1,6 +1,4 @@
 using DalneTro_DTO;
-using DalneTro_DTO.Outcome;
-using DalneTro_DTO.SevereTrauma;
 using DalneTro_MultiSystemPublic;
 using DalneTro_Public;
 using Newtonsoft.Json;
@@ -14,11 +12,6 @@ namespace ZalteVia.Page
     /// </summary>
     public partial class UCQualityControl : UserControl
     {
-        /// <summary>
-        /// Shows arrival-to-FAST minutes and is written only in the FAST end-time handler.
-        /// </summary>
-        private DevExpress.XtraEditors.LabelControl lbl_fast;
-
         /// <summary>
         /// ICU添加按钮
         /// </summary>
@@ -150,9 +143,9 @@ namespace ZalteVia.Page
                 // each flag keeps whatever visibility it already had.
                 if (grave == 1)
                 {
-                    // In this handler the arrival-to-CT flag shows above 30 minutes or below 0, so
-                    // 0 minutes is not flagged. The CT end-time handler uses the bound below 1.
-                    if (minutes > 30||minutes<0)
+                    // The arrival-to-CT flag shows above 30 minutes or below 1, as in the CT
+                    // end-time handler.
+                    if (minutes > 30||minutes<1)
                     {
                         lbl_fastctmsg.Visible = true;
                     }
@@ -166,12 +159,13 @@ namespace ZalteVia.Page
             if (!string.IsNullOrEmpty(arrivetime) && !string.IsNullOrEmpty(time_PelvisEndTime.TimeValue)) lbl_pelvis.Text = TimeDifference(arrivetime, time_PelvisEndTime.TimeValue, 0).ToString();
             if (!string.IsNullOrEmpty(arrivetime) && !string.IsNullOrEmpty(time_FASTEndTime.TimeValue))
             {
-                // The FAST minutes feed only the flag here, while lbl_fast is written by the FAST
-                // end-time handler. The flag shows above 10 minutes or below 0.
+                // The FAST minutes are shown in lbl_fast and feed the flag. The flag shows above 10
+                // minutes or below 1, as in the FAST end-time handler.
                 var fastMinutes = TimeDifference(arrivetime, time_FASTEndTime.TimeValue, 0);
+                lbl_fast.Text = fastMinutes.ToString();
                 if (grave == 1)
                 {
-                    if (fastMinutes>10||fastMinutes<0)
+                    if (fastMinutes>10||fastMinutes<1)
                     {
                         lbl_fastmsg.Visible = true;
                     }
@@ -201,10 +195,15 @@ namespace ZalteVia.Page
                 {
                     if (!string.IsNullOrEmpty(arrivetime) && !string.IsNullOrEmpty(time_HandoverTime.TimeValue)) lbl_emergencystay.Text = TimeDifference(arrivetime, time_HandoverTime.TimeValue, 0).ToString();
                 }
-                // Both of these values measure the stay up to the death time field.
-                if (com_Whereabouts.EditValue.ToString()=="死亡" || com_Whereabouts.EditValue.ToString()=="急诊留观")
+                // Death measures the stay up to the death time, observation up to the observation
+                // time.
+                if (com_Whereabouts.EditValue.ToString()=="死亡")
                 {
                     if (!string.IsNullOrEmpty(arrivetime) && !string.IsNullOrEmpty(time_DeathTime.TimeValue)) lbl_emergencystay.Text = TimeDifference(arrivetime, time_DeathTime.TimeValue, 0).ToString();
+                }
+                if (com_Whereabouts.EditValue.ToString()=="急诊留观")
+                {
+                    if (!string.IsNullOrEmpty(arrivetime) && !string.IsNullOrEmpty(time_ObservationTime.TimeValue)) lbl_emergencystay.Text = TimeDifference(arrivetime, time_ObservationTime.TimeValue, 0).ToString();
                 }
                 if (com_Whereabouts.EditValue.ToString()=="其他")
                 {

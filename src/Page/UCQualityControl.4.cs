@@ -4,15 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DalneTro_Public;
-using ZalteVia.Event;
-using DalneTro_DTO.Entity.Resident;
 using DevExpress.XtraEditors.ViewInfo;
-using DalneTro_DTO.Entity;
-using DalneTro_Public.Entity;
-using DalneTro_DTO.DAO;
-using DalneTro_DTO.Entity.Trauma;
 using DevExpress.Utils;
-using DalneTro_Public.OwnMessageBox;
 
 namespace ZalteVia.Page
 {

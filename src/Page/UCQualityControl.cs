@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using DalneTro_DTO;
 using DalneTro_Public;
 using Newtonsoft.Json;
