@@ -398,7 +398,6 @@ namespace ZalteVia.Page
             // 
             this.progressBarControl1.Location = new System.Drawing.Point(100, 40);
             this.progressBarControl1.Name = "progressBarControl1";
-            this.progressBarControl1.Properties.ShowTitle = true;
             this.progressBarControl1.Size = new System.Drawing.Size(400, 22);
             this.progressBarControl1.TabIndex = 2;
             // 
