@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DalneTro_Public;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Utils;
 
 namespace ZalteVia.Page
