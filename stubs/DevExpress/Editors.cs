@@ -633,5 +633,11 @@ namespace DevExpress.XtraEditors
     public class ProgressBarControl : ProgressBar
     {
         public RepositoryItemProgressBar Properties { get; } = new RepositoryItemProgressBar();
+
+        public int Position
+        {
+            get { return Value; }
+            set { Value = value; }
+        }
     }
 }
