@@ -29,13 +29,13 @@ namespace ZalteVia.Page
                 DataTable tidt = DBHelpClass.GetDataRow($"api/service/T_Service_Trauma_TIScore/GetTIScoreByPatientGuid?PatientGuid={patientGuid}");
                 if (tidt != null && tidt.Rows.Count > 0)
                 {
-                    lbl_TIScore.Text = tidt.Rows[0]["TISum"]?.ToString() ?? "";
+                    lbl_TIScore.Text = Value(tidt.Rows[0], "TISum");
                 }
                 // GCS评分
                 DataTable gcsdt = DBHelpClass.GetDataRow($"api/service/T_Service_Patient/GetGCS?patientGuid={patientGuid}&flag={0}");
                 if (gcsdt != null && gcsdt.Rows.Count > 0)
                 {
-                    lbl_GCSScore.Text = gcsdt.Rows[0]["TotalScore"]?.ToString() ?? "";
+                    lbl_GCSScore.Text = Value(gcsdt.Rows[0], "TotalScore");
                 }
 
                 // 接诊信息
@@ -44,87 +44,87 @@ namespace ZalteVia.Page
                 {
                     DataRow row = dt.Rows[0];
                     // 来院方式
-                    if (dt.Columns.Contains("ComeHosptialWay")) lbl_ComeHosptialWay.Text = row["ComeHosptialWay"]?.ToString() ?? "";
+                    lbl_ComeHosptialWay.Text = Value(row, "ComeHosptialWay");
                     // 到院科室
-                    radio_ReceiveDepartment.EditValue = row["ReceiveDepartment"]?.ToString() ?? "";
+                    radio_ReceiveDepartment.EditValue = Value(row, "ReceiveDepartment");
                     // 到达医院时间
-                    time_ArriveHospital.TimeValue = row["ArriveHospital"]?.ToString() ?? "";
+                    time_ArriveHospital.TimeValue = Value(row, "ArriveHospital");
                     string arriveTime;
                     if ((radio_ReceiveDepartment.EditValue?.ToString() ?? "") == "1")
                     {
-                        arriveTime = row["ArriveEmergencyTime"]?.ToString() ?? "";
-                        radio_IsDeath.EditValue = row["ArriveEmergencyDeath"]?.ToString() ?? "";
+                        arriveTime = Value(row, "ArriveEmergencyTime");
+                        radio_IsDeath.EditValue = Value(row, "ArriveEmergencyDeath");
                     }
                     else
                     {
-                        arriveTime = row["ArriveOutpatientTime"]?.ToString() ?? "";
-                        radio_IsDeath.EditValue = row["ArriveOutpatientDeath"]?.ToString() ?? "";
+                        arriveTime = Value(row, "ArriveOutpatientTime");
+                        radio_IsDeath.EditValue = Value(row, "ArriveOutpatientDeath");
                     }
                     // 到达门/急诊时死亡的死亡时间
                     if ((radio_IsDeath.EditValue?.ToString() ?? "") == "1")
                     {
-                        time_DeathTime1.TimeValue = row["DeathTime"]?.ToString() ?? "";
+                        time_DeathTime1.TimeValue = Value(row, "DeathTime");
                     }
 
                     // 抢救措施
-                    check_BloodTransfusion.Checked = (row["BloodTransfusion"]?.ToString() ?? "") == "1";
+                    check_BloodTransfusion.Checked = (Value(row, "BloodTransfusion")) == "1";
                     if (check_BloodTransfusion.Checked)
                     {
-                        time_ApplyBloodTransfusionTime.TimeValue = row["ApplyBloodTransfusionTime"]?.ToString() ?? "";
-                        time_ImplementBloodTransfusionTime.TimeValue = row["ImplementBloodTransfusionTime"]?.ToString() ?? "";
+                        time_ApplyBloodTransfusionTime.TimeValue = Value(row, "ApplyBloodTransfusionTime");
+                        time_ImplementBloodTransfusionTime.TimeValue = Value(row, "ImplementBloodTransfusionTime");
                     }
-                    check_ArtificialAirway.Checked = (row["ArtificialAirway"]?.ToString() ?? "") == "1";
+                    check_ArtificialAirway.Checked = (Value(row, "ArtificialAirway")) == "1";
                     if (check_ArtificialAirway.Checked)
                     {
-                        time_ProposeAirwayTime.TimeValue = row["ProposeAirwayTime"]?.ToString() ?? "";
-                        time_SuccessAirwayTime.TimeValue = row["SuccessAirwayTime"]?.ToString() ?? "";
+                        time_ProposeAirwayTime.TimeValue = Value(row, "ProposeAirwayTime");
+                        time_SuccessAirwayTime.TimeValue = Value(row, "SuccessAirwayTime");
                     }
-                    check_EmergencyOperation.Checked = (row["EmergencyOperation"]?.ToString() ?? "") == "1";
+                    check_EmergencyOperation.Checked = (Value(row, "EmergencyOperation")) == "1";
                     if (check_EmergencyOperation.Checked)
                     {
-                        time_ProposeOperationTime.TimeValue = row["ProposeOperationTime"]?.ToString() ?? "";
-                        time_StartOperationTime.TimeValue = row["StartOperationTime"]?.ToString() ?? "";
+                        time_ProposeOperationTime.TimeValue = Value(row, "ProposeOperationTime");
+                        time_StartOperationTime.TimeValue = Value(row, "StartOperationTime");
                     }
                     // 检验检查
-                    check_FastCT.Checked = (row["FastCT"]?.ToString() ?? "") == "1";
-                    if (check_FastCT.Checked) time_FastCTEndTime.TimeValue = row["FastCTEndTime"]?.ToString() ?? "";
-                    check_ChestX.Checked = (row["ChestX"]?.ToString() ?? "") == "1";
-                    if (check_ChestX.Checked) time_ChestXEndTime.TimeValue = row["ChestXEndTime"]?.ToString() ?? "";
-                    check_Pelvis.Checked = (row["Pelvis"]?.ToString() ?? "") == "1";
-                    if (check_Pelvis.Checked) time_PelvisEndTime.TimeValue = row["PelvisEndTime"]?.ToString() ?? "";
-                    check_FAST.Checked = (row["FAST"]?.ToString() ?? "") == "1";
-                    if (check_FAST.Checked) time_FASTEndTime.TimeValue = row["FASTEndTime"]?.ToString() ?? "";
-                    check_OtherX.Checked = (row["OtherX"]?.ToString() ?? "") == "1";
+                    check_FastCT.Checked = (Value(row, "FastCT")) == "1";
+                    if (check_FastCT.Checked) time_FastCTEndTime.TimeValue = Value(row, "FastCTEndTime");
+                    check_ChestX.Checked = (Value(row, "ChestX")) == "1";
+                    if (check_ChestX.Checked) time_ChestXEndTime.TimeValue = Value(row, "ChestXEndTime");
+                    check_Pelvis.Checked = (Value(row, "Pelvis")) == "1";
+                    if (check_Pelvis.Checked) time_PelvisEndTime.TimeValue = Value(row, "PelvisEndTime");
+                    check_FAST.Checked = (Value(row, "FAST")) == "1";
+                    if (check_FAST.Checked) time_FASTEndTime.TimeValue = Value(row, "FASTEndTime");
+                    check_OtherX.Checked = (Value(row, "OtherX")) == "1";
                     if (check_OtherX.Checked)
                     {
-                        txt_OtherXType.Text = row["OtherXType"]?.ToString() ?? "";
-                        time_OtherXEndTime.TimeValue = row["OtherXEndTime"]?.ToString() ?? "";
+                        txt_OtherXType.Text = Value(row, "OtherXType");
+                        time_OtherXEndTime.TimeValue = Value(row, "OtherXEndTime");
                     }
 
                     // 病人去向：接诊记录存的是1～6，本页的选项从0开始
-                    string whereabouts = row["Whereabouts"]?.ToString() ?? "";
+                    string whereabouts = Value(row, "Whereabouts");
                     if (!string.IsNullOrEmpty(whereabouts))
                     {
                         com_Whereabouts.SelectedIndex = int.Parse(whereabouts) - 1;
                     }
                     if (com_Whereabouts.Text == "离院")
                     {
-                        tiem_EmergencyLeaveTime.TimeValue = row["EmergencyLeaveTime"]?.ToString() ?? "";
-                        radio_TreatmentOutcome.EditValue = row["TreatmentOutcome"]?.ToString() ?? "";
-                        txt_Other.Text = row["TreatmentOtherContent"]?.ToString() ?? "";
+                        tiem_EmergencyLeaveTime.TimeValue = Value(row, "EmergencyLeaveTime");
+                        radio_TreatmentOutcome.EditValue = Value(row, "TreatmentOutcome");
+                        txt_Other.Text = Value(row, "TreatmentOtherContent");
                     }
                     else if (com_Whereabouts.Text == "住院")
                     {
-                        look_Hospitalization.EditValue = row["DepartmentID"]?.ToString() ?? "";
-                        txt_InpatientID.Text = row["InpatientID"]?.ToString() ?? "";
-                        time_HospitalizationStartTime.TimeValue = row["HospitalizationStartTime"]?.ToString() ?? "";
-                        time_HospitalizationEndTime.TimeValue = row["HospitalizationEndTime"]?.ToString() ?? "";
-                        radio_Death.EditValue = row["Death"]?.ToString() ?? "";
+                        look_Hospitalization.EditValue = Value(row, "DepartmentID");
+                        txt_InpatientID.Text = Value(row, "InpatientID");
+                        time_HospitalizationStartTime.TimeValue = Value(row, "HospitalizationStartTime");
+                        time_HospitalizationEndTime.TimeValue = Value(row, "HospitalizationEndTime");
+                        radio_Death.EditValue = Value(row, "Death");
                         if ((radio_Death.EditValue?.ToString() ?? "") == "1")
                         {
-                            time_DeathTime.TimeValue = row["DeathTime"]?.ToString() ?? "";
+                            time_DeathTime.TimeValue = Value(row, "DeathTime");
                         }
-                        radio_ArriveICU.EditValue = row["ArriveICU"]?.ToString() ?? "";
+                        radio_ArriveICU.EditValue = Value(row, "ArriveICU");
                         if ((radio_ArriveICU.EditValue?.ToString() ?? "") == "1")
                         {
                             GetICU(patientGuid);
@@ -132,31 +132,31 @@ namespace ZalteVia.Page
                     }
                     else if (com_Whereabouts.Text == "转院")
                     {
-                        time_HandoverTime.TimeValue = row["HandoverTime"]?.ToString() ?? "";
-                        txt_ReceivingHospital.Text = row["ReceivingHospital"]?.ToString() ?? "";
+                        time_HandoverTime.TimeValue = Value(row, "HandoverTime");
+                        txt_ReceivingHospital.Text = Value(row, "ReceivingHospital");
                     }
                     else if (com_Whereabouts.Text == "死亡")
                     {
-                        time_DeathTime.TimeValue = row["DeathTime"]?.ToString() ?? "";
-                        memo_DeathDesc.Text = row["DeathDesc"]?.ToString() ?? "";
+                        time_DeathTime.TimeValue = Value(row, "DeathTime");
+                        memo_DeathDesc.Text = Value(row, "DeathDesc");
                     }
                     else if (com_Whereabouts.Text == "急诊留观")
                     {
-                        time_ObservationTime.TimeValue = row["ObservationTime"]?.ToString() ?? "";
-                        radio_ObservationDead.EditValue = row["ObservationDead"]?.ToString() ?? "";
+                        time_ObservationTime.TimeValue = Value(row, "ObservationTime");
+                        radio_ObservationDead.EditValue = Value(row, "ObservationDead");
                         if ((radio_ObservationDead.EditValue?.ToString() ?? "") == "1")
                         {
-                            time_DeathTime.TimeValue = row["DeathTime"]?.ToString() ?? "";
+                            time_DeathTime.TimeValue = Value(row, "DeathTime");
                         }
-                        memo_KeepInDesc.Text = row["KeepInDesc"]?.ToString() ?? "";
+                        memo_KeepInDesc.Text = Value(row, "KeepInDesc");
                     }
                     else if (com_Whereabouts.Text == "其他")
                     {
-                        time_OutComeTime.TimeValue = row["OutComeTime"]?.ToString() ?? "";
-                        txt_ExactWereabouts.Text = row["ExactWereabouts"]?.ToString() ?? "";
+                        time_OutComeTime.TimeValue = Value(row, "OutComeTime");
+                        txt_ExactWereabouts.Text = Value(row, "ExactWereabouts");
                     }
-                    memo_SituationRemarks.Text = row["SituationRemarks"]?.ToString() ?? "";
-                    txt_DataReporter.Text = row["DataReporter"]?.ToString() ?? "";
+                    memo_SituationRemarks.Text = Value(row, "SituationRemarks");
+                    txt_DataReporter.Text = Value(row, "DataReporter");
 
                     // 到达门/急诊时间最后赋值：它的处理按去向和已填的结束时间重算各个间隔和停留时间
                     time_ArriveTime.TimeValue = arriveTime;
@@ -166,6 +166,14 @@ namespace ZalteVia.Page
             {
                 PublicClass.WriteErrorLog(this.Text, "加载质控信息：\r\n" + ex);
             }
+        }
+
+        /// <summary>
+        /// 取一列的值；记录里没有这一列（从未保存过）时为空
+        /// </summary>
+        private static string Value(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) ? row[column]?.ToString() ?? "" : "";
         }
 
         /// <summary>
@@ -179,8 +187,8 @@ namespace ZalteVia.Page
             DevExpress.XtraEditors.PanelControl[] panels = { panel_ICU1, panel_ICU2, panel_ICU3, panel_ICU4, panel_ICU5, panel_ICU6 };
             for (int i = 0; ICUList != null && i < ICUList.Rows.Count && i < 6; i++)
             {
-                starts[i].TimeValue = ICUList.Rows[i]["ArriveICUTime"]?.ToString() ?? "";
-                ends[i].TimeValue = ICUList.Rows[i]["LeaveICUTime"]?.ToString() ?? "";
+                starts[i].TimeValue = Value(ICUList.Rows[i], "ArriveICUTime");
+                ends[i].TimeValue = Value(ICUList.Rows[i], "LeaveICUTime");
                 panels[i].Visible = true;
                 if (i == 5) sbuttonICU.Enabled = false;
             }
