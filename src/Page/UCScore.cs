@@ -240,11 +240,12 @@ namespace ZalteVia.Page
                     labelControl8.Text = tidt.Rows[0]["TISum"].ToString();
                     string TILevel = tidt.Rows[0]["TILevel"].ToString();
                     // Levels are compared as strings. A value outside 1 to 3 leaves the label's
-                    // text from before. Level 1 sets no color, so the label keeps its current
-                    // ForeColor.
+                    // text from before. Level 1 sets the designer's green again, so a refresh
+                    // after a graver level does not keep that level's color.
                     if (TILevel == "1")
                     {
                         labelControl7.Text = "轻伤";
+                        labelControl7.ForeColor = Color.FromArgb(0, 176, 80);
                     }
                     if (TILevel == "2")
                     {
@@ -280,10 +281,11 @@ namespace ZalteVia.Page
                     labelControl10.Text = gcsdt.Rows[0]["TotalScore"].ToString();
                     string GCSLevel = gcsdt.Rows[0]["GCSLevel"].ToString();
                     // A value outside 0 to 3 leaves the level label's text unchanged. Level 0 sets
-                    // no color, so the label keeps its current ForeColor.
+                    // the designer's green again.
                     if (GCSLevel == "0")
                     {
                         labelControl11.Text = "正常";
+                        labelControl11.ForeColor = Color.FromArgb(0, 176, 80);
                     }
                     if (GCSLevel == "1")
                     {
