@@ -518,12 +518,15 @@ namespace DevExpress.XtraEditors
                 return;
             }
             Rectangle area = ClientRectangle;
-            int width = area.Width / buttons.Count;
+            int columns = Properties.Columns > 0 ? Properties.Columns : buttons.Count;
+            int rowCount = (buttons.Count + columns - 1) / columns;
+            int width = area.Width / columns;
+            int height = area.Height / rowCount;
             for (int i = 0; i < buttons.Count; i++)
             {
                 buttons[i].Font = Font;
                 buttons[i].ForeColor = ForeColor;
-                buttons[i].Bounds = new Rectangle(area.X + i * width + 2, area.Y, width - 2, area.Height);
+                buttons[i].Bounds = new Rectangle(area.X + i % columns * width + 2, area.Y + i / columns * height, width - 2, height);
             }
         }
 

@@ -269,6 +269,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public bool AllowMouseWheel { get; set; } = true;
+        /// <summary>0: all items in one row</summary>
+        public int Columns { get; set; }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
