@@ -9,7 +9,6 @@ using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraCharts;
 using DalneTro_Public;
 using DalneTro_DTO;
 using Newtonsoft.Json;
