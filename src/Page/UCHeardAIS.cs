@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.Utils.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
