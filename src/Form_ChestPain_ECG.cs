@@ -189,9 +189,8 @@ namespace ZalteVia
                 // The filter offers JPG, PNG, JPEG and BMP files.
                 openFileDialog.Filter = "Image Files(*.JPG;*.PNG;*.JPEG;;*.BMP)|*.JPG;*.PNG;;*.BMP;*.JPEG";
                 openFileDialog.RestoreDirectory = true;
-                // Cur_PicData is cleared before the dialog opens. The file name, extension and
-                // pixel data are only replaced when a file is picked and it passes the size check.
-                Cur_PicData = "";
+                // The file name, extension and pixel data are only replaced when a file is picked
+                // and it passes the size check; only then is Cur_PicData cleared.
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The size limit comes from configuration and falls back to 5 when that value
@@ -201,6 +200,7 @@ namespace ZalteVia
                     string fileName = openFileDialog.FileName;
                     if (PublicClass.GetFileSize(fileName) <= _size)
                     {
+                        Cur_PicData = "";
                         FileInfo f = new FileInfo(openFileDialog.FileName);
                         string picpath = openFileDialog.FileName;
                         Image img = System.Drawing.Image.FromFile(picpath);

@@ -279,13 +279,13 @@ namespace ZalteVia.Page
                         timeControl_ObservationTime.TimeValue = dto.ObservationTime.ToString() ?? "";
                         textEdit_ResidenceTime3.EditValue = dto.ResidenceTime ?? "";
                         radioGroup_ObservationDead.EditValue = dto.ObservationDead ?? "";
-                        // The death time and the keep-in description are loaded only when the
-                        // observation death option is "1".
+                        // The death time is loaded only when the observation death option is "1";
+                        // the keep-in description is loaded whatever that option holds.
                         if ((radioGroup_ObservationDead.EditValue?.ToString() ?? "") == "1")
                         {
                             timeControl_DeathTime4.TimeValue = dto.DeathTime.ToString() ?? "";
-                            memoEdit_KeepInDesc.Text = dto.KeepInDesc ?? "";
                         }
+                        memoEdit_KeepInDesc.Text = dto.KeepInDesc ?? "";
                     }
                     else if (comboBoxEdit_Whereabouts.SelectedIndex == 6)
                     {
@@ -431,7 +431,7 @@ namespace ZalteVia.Page
         /// <summary>
         /// 保存重症模块集合
         /// </summary>
-        private void ModifICU()
+        public void ModifICU()
         {
             // The ICU list is sent only when the arrived-at-ICU option holds "1"; any other value
             // sends nothing.

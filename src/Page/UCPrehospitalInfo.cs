@@ -6,6 +6,11 @@ namespace ZalteVia.Page
 {
     public partial class UCPrehospitalInfo : UserControl
     {
+        public UCPrehospitalInfo()
+        {
+            InitializeComponent();
+        }
+
         private void textEdit5_EditValueChanged(object sender, EventArgs e)
         {
             // An emptied field keeps whatever colour it last had; only non-blank text is
