@@ -23,6 +23,7 @@ namespace ZalteVia.Tests
 
             public Page(string guid)
             {
+                TestHost.StartServer();
                 Control = new UserControl_ReceiveInfo(guid);
                 form = TestHost.Show(Control);
             }
@@ -256,7 +257,7 @@ namespace ZalteVia.Tests
             using (var p = new Page(guid))
             {
                 p["comboBoxEdit_Whereabouts"] = "2";
-                p.Get<LookUpEdit>("comboBoxEdit_DepartmentID").EditValue = department.ID.ToString();
+                p.Get<LookUpEdit>("comboBoxEdit_DepartmentID").EditValue = department.ID;
                 p["radioGroup_ArriveICU"] = "1";
                 Assert.True(p.Shown("panelControl27") && !p.Shown("panelControl28"));
                 p.Click("simpleButton1");
@@ -272,7 +273,7 @@ namespace ZalteVia.Tests
             }
             using (var p = new Page(guid))
             {
-                Assert.Equal(department.Name, p.Get<LookUpEdit>("comboBoxEdit_DepartmentID").Text);
+                Assert.Equal(department.DepartmentName, p.Get<LookUpEdit>("comboBoxEdit_DepartmentID").Text);
                 Assert.All(blocks, s => Assert.True(p.Shown(s)));
                 Assert.False(p.Shown("panelControl30"));
                 SameTime("2026-03-03 08:00", p["timeControl_ArriveICUTime2"]);
