@@ -40,11 +40,14 @@ namespace ZalteVia.Tests
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
+                RedirectStandardError = true,
                 WorkingDirectory = Path.GetDirectoryName(dll),
             });
-            server.OutputDataReceived += (s, e) => { };
             server.BeginOutputReadLine();
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { server.Kill(); } catch { } };
+            server.BeginErrorReadLine();
+            EventHandler stop = (s, e) => { try { server.Kill(); } catch { } };
+            AppDomain.CurrentDomain.ProcessExit += stop;
+            AppDomain.CurrentDomain.DomainUnload += stop;
 
             // The test's own settings: ApiBaseUrl points at the server just started.
             var settings = ConfigurationManager.AppSettings;
