@@ -440,7 +440,10 @@ namespace DevExpress.XtraEditors
             Properties.Appearance = new AppearanceObject(this);
             Properties.Items.ItemAdded += AddButton;
             Properties.PropertiesChanged += (s, e) =>
+            {
                 BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+                LayoutButtons();
+            };
         }
 
         public RepositoryItemRadioGroup Properties { get; }
@@ -522,17 +525,18 @@ namespace DevExpress.XtraEditors
             int rowCount = (buttons.Count + columns - 1) / columns;
             int width = area.Width / columns;
             int height = area.Height / rowCount;
+            int buttonHeight = Math.Max(height, Font.Height + 4);
             for (int i = 0; i < buttons.Count; i++)
             {
                 buttons[i].Font = Font;
                 buttons[i].ForeColor = ForeColor;
-                buttons[i].Bounds = new Rectangle(area.X + i % columns * width + 2, area.Y + i / columns * height, width - 2, height);
+                buttons[i].Bounds = new Rectangle(area.X + i % columns * width + 2, area.Y + i / columns * height + (height - buttonHeight) / 2, width - 2, buttonHeight);
             }
         }
 
-        protected override void OnResize(EventArgs eventargs)
+        protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnResize(eventargs);
+            base.OnLayout(levent);
             LayoutButtons();
         }
 

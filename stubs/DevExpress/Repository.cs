@@ -269,8 +269,14 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public bool AllowMouseWheel { get; set; } = true;
+        private int columns;
+
         /// <summary>0: all items in one row</summary>
-        public int Columns { get; set; }
+        public int Columns
+        {
+            get { return columns; }
+            set { columns = value; OnPropertiesChanged(); }
+        }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
