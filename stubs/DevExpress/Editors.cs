@@ -140,11 +140,9 @@ namespace DevExpress.XtraEditors
             Appearance = new AppearanceObject(this);
             Appearance.Changed += (s, e) =>
             {
-                switch (Appearance.TextOptions.HAlignment)
+                if (Appearance.TextOptions.HAlignment == HorzAlignment.Center)
                 {
-                    case HorzAlignment.Center: TextAlign = ContentAlignment.MiddleCenter; break;
-                    case HorzAlignment.Far: TextAlign = ContentAlignment.MiddleRight; break;
-                    case HorzAlignment.Near: TextAlign = ContentAlignment.MiddleLeft; break;
+                    TextAlign = ContentAlignment.MiddleCenter;
                 }
             };
         }

@@ -10,9 +10,9 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
 
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Center }
 
-    public enum ToolTipAnchor { Default, BoundsOwner, Cursor, Object }
+    public enum ToolTipAnchor { Default }
 
     public sealed class KeyShortcut
     {
