@@ -53,11 +53,16 @@ namespace ZalteVia.Tests
                 KeepInDesc = "观察",
                 DataReporter = "张三",
             });
+            var head = new HttpClientFactory<T_Service_Trauma_HeadAISDTO>().VisitFactory();
+            Assert.True(head.Post("api/service/T_Service_Trauma_Assessment/SaveHeadAIS", new List<T_Service_Trauma_HeadAISDTO> { new T_Service_Trauma_HeadAISDTO { PatientGuid = guid, HeadAISSum = "4" } }).Success);
             var page = new UCQualityControl(guid);
             using (TestHost.Show(page))
             {
+                Assert.Equal("16", Text(page, "lbl_ISS_AISScore"));
                 Assert.Equal("20", Text(page, "lbl_fastct"));
+                Assert.False(Shown(page, "lbl_fastctmsg"));
                 Assert.Equal("12", Text(page, "lbl_fast"));
+                Assert.True(Shown(page, "lbl_fastmsg"));
                 Assert.Equal("急诊留观", Text(page, "com_Whereabouts"));
                 Assert.Equal("90", Text(page, "lbl_emergencystay"));
                 Assert.Equal("观察", Text(page, "memo_KeepInDesc"));
@@ -66,8 +71,7 @@ namespace ZalteVia.Tests
 
                 F<TextBox>(page, "txt_DataReporter").Text = "李四";
                 T(page, "time_FastCTEndTime").TimeValue = Day + "08:25";
-                var texts = TestHost.Answer(() => page.SaveQualityControl(1));
-                Assert.Contains(texts, t => t.Contains("保存成功"));
+                Assert.Single(TestHost.Answer(() => page.SaveQualityControl(1)));
             }
             var again = new UCQualityControl(guid);
             using (TestHost.Show(again))

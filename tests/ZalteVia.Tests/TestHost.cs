@@ -52,6 +52,10 @@ namespace ZalteVia.Tests
                 .GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic)
                 .SetValue(settings, false);
             settings.Set("ApiBaseUrl", BaseUrl);
+            // Mono builds AppSettings afresh from its cached configuration on each read: set it there too.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null);
+            var cached = system?.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(system) as Configuration;
+            if (cached != null) cached.AppSettings.Settings["ApiBaseUrl"].Value = BaseUrl;
 
             for (int i = 0; i < 300; i++)
             {
@@ -60,7 +64,7 @@ namespace ZalteVia.Tests
                     using (var client = new WebClient()) client.DownloadString(BaseUrl + "api/service/T_Service_Trauma_Recovery/GetRecery?patientGuid=ping");
                     return;
                 }
-                catch (WebException ex) when (ex.Response != null) { return; }
+                catch (WebException ex) when (ex.Status == WebExceptionStatus.ProtocolError) { return; }
                 catch (WebException) { System.Threading.Thread.Sleep(100); }
             }
             throw new InvalidOperationException("stubs/ApiServer did not start");
