@@ -55,6 +55,10 @@ namespace ZalteVia.Tests
                 .GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic)
                 .SetValue(settings, false);
             settings.Set("ApiBaseUrl", BaseUrl);
+            // Mono builds AppSettings anew from the loaded configuration at every read: set it there too.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            if (system?.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(system) is Configuration configuration)
+                configuration.AppSettings.Settings["ApiBaseUrl"].Value = BaseUrl;
 
             for (int i = 0; i < 300; i++)
             {
