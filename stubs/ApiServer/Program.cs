@@ -32,11 +32,11 @@ async Task<List<JsonObject>> Body(HttpRequest req)
     var node = await JsonNode.ParseAsync(req.Body);
     return node is JsonArray a ? a.OfType<JsonObject>().ToList() : node is JsonObject o ? new List<JsonObject> { o } : new List<JsonObject>();
 }
-// Copies the properties sent onto the row; notNull leaves out those sent as null.
+// Copies the properties sent onto the row; notNull keeps the row's value where null is sent.
 JsonObject Merge(JsonObject row, JsonObject src, bool notNull)
 {
     foreach (var p in src)
-        if (!notNull || p.Value != null) row[p.Key] = p.Value?.DeepClone();
+        if (!notNull || p.Value != null || !row.ContainsKey(p.Key)) row[p.Key] = p.Value?.DeepClone();
     return row;
 }
 JsonObject Stamp(JsonObject row)
@@ -68,7 +68,7 @@ string Q(HttpRequest req, string name) => req.Query[name].ToString();
 app.MapGet("api/base/T_Base_InpatientDepartment/GetListBySystemModuleID", (HttpRequest req) =>
     Json(new JsonArray(departments.OfType<JsonObject>().Where(d => S(d, "SystemModuleID") == Q(req, "systemId")).Select(d => d.DeepClone()).ToArray())));
 
-// Reception record: one per patient; the non-null properties sent are merged into it.
+// Reception record: one per patient; the non-null properties sent are merged into it (a column it lacks is added, null or not).
 app.MapGet("api/service/T_Service_Trauma_ReceptionInformation/GetByPatientGuid", (HttpRequest req) =>
 { lock (gate) return Json(Last(T("Reception").Where(r => Is(r, "PatientGuid", Q(req, "patientGuid"))))); });
 app.MapPost("api/service/T_Service_Trauma_ReceptionInformation/SaveReceptionInfo", async (HttpRequest req) =>

@@ -49,7 +49,12 @@ namespace ZalteVia.Tests
             }
             public bool Shown(string name) => Get<Control>(name).Visible;
             public void Click(string name) { Get<SimpleButton>(name).PerformClick(); TestHost.Pump(); }
-            public void Save() => Assert.Contains(TestHost.Answer(() => Control.Save()), t => t.Contains("保存成功！"));
+            public void Save()
+            {
+                var texts = new List<string>();
+                TestHost.Answer(() => Control.Save(), DialogResult.OK, f => texts.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string));
+                Assert.Contains("保存成功！", texts);
+            }
             public void Dispose() => form.Dispose();
         }
 
@@ -252,6 +257,7 @@ namespace ZalteVia.Tests
         public void HospitalizationKeepsItsDepartmentAndICUBlocks()
         {
             string guid = NewGuid();
+            TestHost.StartServer();
             InpatientDepartmentDTO department = DBHelpClass.GetList<InpatientDepartmentDTO>("api/base/T_Base_InpatientDepartment/GetListBySystemModuleID?systemId=" + long.Parse(PublicClassForDataBase.Config10003)).Last();
             string[] blocks = { "panelControl27", "panelControl28", "panelControl29" };
             using (var p = new Page(guid))
