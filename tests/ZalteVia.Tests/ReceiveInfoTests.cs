@@ -109,6 +109,22 @@ namespace ZalteVia.Tests
             }
         }
 
+        [Fact]
+        public void RecordWhoseHistoryIsHiddenKeepsItWhenSaved()
+        {
+            string guid = NewGuid();
+            TestHost.StartServer();
+            string url = "api/service/T_Service_Trauma_ReceptionInformation/";
+            new HttpClientFactory<TraumaReceptionInformationModelDTO>().VisitFactory().Post(url + "SaveReceptionInfo",
+                new List<TraumaReceptionInformationModelDTO> { new TraumaReceptionInformationModelDTO { PatientGuid = guid, ComeHosptialWay = "1", ChiefComplaint = "院前主诉" } });
+            using (var p = new Page(guid))
+            {
+                Assert.False(p.Shown("panelControl33"));
+                p.Save();
+            }
+            Assert.Equal("院前主诉", DBHelpClass.GetDataRow(url + "GetByPatientGuid?patientGuid=" + guid).Rows[0]["ChiefComplaint"]);
+        }
+
         [Theory]
         [InlineData("1", 1, "timeControl_EmergencyLeaveTime", "textEdit_ResidenceTime")]
         [InlineData("1", 2, "timeControl_HospitalizationStartTime", "textEdit_ResidenceTime6")]
