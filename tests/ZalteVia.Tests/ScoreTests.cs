@@ -185,6 +185,7 @@ namespace ZalteVia.Tests
         [Fact]
         public void EachPrintBuildsItsSheetFromTheSavedScores()
         {
+            Assert.True(new PrinterSettings().IsValid, "the preview needs a printer (README: cups with the PDF printer)");
             TestHost.StartServer();
             string patient = Guid.NewGuid().ToString();
             SaveTI(patient, "6", "5", "3", "1", "1");
