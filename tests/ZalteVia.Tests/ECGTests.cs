@@ -77,9 +77,7 @@ namespace ZalteVia.Tests
         /// </summary>
         static string Messages(Action action, DialogResult result = DialogResult.OK)
         {
-            var texts = new List<string>();
-            TestHost.Answer(action, result, f => texts.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string));
-            return string.Join("|", texts);
+            return string.Join("|", TestHost.Answer(action, result));
         }
 
         static string Save(Form_ChestPain_ECG form)

@@ -51,9 +51,7 @@ namespace ZalteVia.Tests
             public void Click(string name) { Get<SimpleButton>(name).PerformClick(); TestHost.Pump(); }
             public void Save()
             {
-                var texts = new List<string>();
-                TestHost.Answer(() => Control.Save(), DialogResult.OK, f => texts.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string));
-                Assert.Contains("保存成功！", texts);
+                Assert.Contains(TestHost.Answer(() => Control.Save()), t => t.Contains("|保存成功！|"));
             }
             public void Dispose() => form.Dispose();
         }

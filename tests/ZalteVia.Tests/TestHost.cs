@@ -36,29 +36,19 @@ namespace ZalteVia.Tests
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs", "ApiServer"))) dir = Path.GetDirectoryName(dir);
             string dll = Directory.GetFiles(Path.Combine(dir, "stubs", "ApiServer", "bin"), "ApiServer.dll", SearchOption.AllDirectories).First();
-            server = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --urls {BaseUrl}")
+            // The shell stops the server when the tests' process ends and so closes its input.
+            server = Process.Start(new ProcessStartInfo("sh", $"-c 'dotnet \"{dll}\" --urls {BaseUrl} >/dev/null 2>&1 & read _; kill $!'")
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
+                RedirectStandardInput = true,
                 WorkingDirectory = Path.GetDirectoryName(dll),
             });
-            server.BeginOutputReadLine();
-            server.BeginErrorReadLine();
-            EventHandler stop = (s, e) => { try { server.Kill(); } catch { } };
-            AppDomain.CurrentDomain.ProcessExit += stop;
-            AppDomain.CurrentDomain.DomainUnload += stop;
 
-            // The test's own settings: ApiBaseUrl points at the server just started.
-            var settings = ConfigurationManager.AppSettings;
-            typeof(System.Collections.Specialized.NameObjectCollectionBase)
-                .GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic)
-                .SetValue(settings, false);
-            settings.Set("ApiBaseUrl", BaseUrl);
-            // Mono builds AppSettings afresh from its cached configuration on each read: set it there too.
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null);
-            var cached = system?.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(system) as Configuration;
-            if (cached != null) cached.AppSettings.Settings["ApiBaseUrl"].Value = BaseUrl;
+            // The test's own settings: ApiBaseUrl points at the server just started. Mono builds
+            // AppSettings afresh from its cached configuration on each read: set it there.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var cached = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system);
+            cached.AppSettings.Settings["ApiBaseUrl"].Value = BaseUrl;
 
             for (int i = 0; i < 300; i++)
             {
@@ -110,7 +100,9 @@ namespace ZalteVia.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (open.Contains(f) || !f.Modal) continue;
-                    texts.Add(f.Text + "|" + string.Join("|", AllText(f)));
+                    // Mono's message box draws its text itself, kept in a field of the form.
+                    string message = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
+                    texts.Add(f.Text + "|" + message + "|" + string.Join("|", AllText(f)));
                     open.Add(f);
                     handler?.Invoke(f);
                     f.DialogResult = result;
