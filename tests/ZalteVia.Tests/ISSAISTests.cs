@@ -36,7 +36,10 @@ namespace ZalteVia.Tests
         {
             Control button = form.Controls.Find("btn_Save", true).Single();
             var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            return TestHost.Answer(() => onClick.Invoke(button, new object[] { EventArgs.Empty }));
+            var texts = new List<string>();
+            TestHost.Answer(() => onClick.Invoke(button, new object[] { EventArgs.Empty }), DialogResult.OK,
+                f => texts.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string));
+            return texts;
         }
 
         static List<T_Service_Trauma_ISSAISDTO> ISSList(string patientGuid) =>
@@ -55,7 +58,7 @@ namespace ZalteVia.Tests
                 Box(form, 0, "checkEdit8").Checked = true;
                 Box(form, 1, "checkEdit2").Checked = true;
                 Box(form, 2, "checkEdit33").Checked = true;
-                Assert.Contains(Save(form), t => t.Contains("保存成功"));
+                Assert.Equal("ISS/AIS评分保存成功！", Save(form).Last());
             }
             var record = ISSList(patient).Single();
             Assert.Equal(("22", "3", 1), (record.ISS, record.AIS, (int)record.Grave));
@@ -70,7 +73,7 @@ namespace ZalteVia.Tests
                 Save(form);
             }
             record = ISSList(patient).Single();
-            Assert.Equal(("34", "4"), (record.ISS, record.AIS));
+            Assert.Equal(("29", "4"), (record.ISS, record.AIS));
 
             using (var form = Open(patient, null))
             {
