@@ -37,7 +37,6 @@ namespace ZalteVia
             ((System.ComponentModel.ISupportInitialize)(this.panel_Operate)).BeginInit();
             this.panel_Operate.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).BeginInit();
-            this.tabPane1.SuspendLayout();
             this.SuspendLayout();
             // 
             // panel_Operate
@@ -106,7 +105,6 @@ namespace ZalteVia
             ((System.ComponentModel.ISupportInitialize)(this.panel_Operate)).EndInit();
             this.panel_Operate.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.tabPane1)).EndInit();
-            this.tabPane1.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
