@@ -23,6 +23,7 @@ namespace ZalteVia.Tests
 
             public Page(string guid)
             {
+                TestHost.StartServer();
                 Control = new UserControl_ReceiveInfo(guid);
                 form = TestHost.Show(Control);
             }
@@ -48,7 +49,12 @@ namespace ZalteVia.Tests
             }
             public bool Shown(string name) => Get<Control>(name).Visible;
             public void Click(string name) { Get<SimpleButton>(name).PerformClick(); TestHost.Pump(); }
-            public void Save() => Assert.Contains(TestHost.Answer(() => Control.Save()), t => t.Contains("保存成功！"));
+            public void Save()
+            {
+                var texts = new List<string>();
+                TestHost.Answer(() => Control.Save(), DialogResult.OK, f => texts.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string));
+                Assert.Contains("保存成功！", texts);
+            }
             public void Dispose() => form.Dispose();
         }
 
@@ -101,6 +107,22 @@ namespace ZalteVia.Tests
                 Assert.Equal("需继续观察", p["memoEdit_KeepInDesc"]);
                 Assert.Equal("张三", p["textEdit_ReporterID"]);
             }
+        }
+
+        [Fact]
+        public void RecordWhoseHistoryIsHiddenKeepsItWhenSaved()
+        {
+            string guid = NewGuid();
+            TestHost.StartServer();
+            string url = "api/service/T_Service_Trauma_ReceptionInformation/";
+            new HttpClientFactory<TraumaReceptionInformationModelDTO>().VisitFactory().Post(url + "SaveReceptionInfo",
+                new List<TraumaReceptionInformationModelDTO> { new TraumaReceptionInformationModelDTO { PatientGuid = guid, ComeHosptialWay = "1", ChiefComplaint = "院前主诉" } });
+            using (var p = new Page(guid))
+            {
+                Assert.False(p.Shown("panelControl33"));
+                p.Save();
+            }
+            Assert.Equal("院前主诉", DBHelpClass.GetDataRow(url + "GetByPatientGuid?patientGuid=" + guid).Rows[0]["ChiefComplaint"]);
         }
 
         [Theory]
@@ -251,12 +273,13 @@ namespace ZalteVia.Tests
         public void HospitalizationKeepsItsDepartmentAndICUBlocks()
         {
             string guid = NewGuid();
+            TestHost.StartServer();
             InpatientDepartmentDTO department = DBHelpClass.GetList<InpatientDepartmentDTO>("api/base/T_Base_InpatientDepartment/GetListBySystemModuleID?systemId=" + long.Parse(PublicClassForDataBase.Config10003)).Last();
             string[] blocks = { "panelControl27", "panelControl28", "panelControl29" };
             using (var p = new Page(guid))
             {
                 p["comboBoxEdit_Whereabouts"] = "2";
-                p.Get<LookUpEdit>("comboBoxEdit_DepartmentID").EditValue = department.ID.ToString();
+                p.Get<LookUpEdit>("comboBoxEdit_DepartmentID").EditValue = department.ID;
                 p["radioGroup_ArriveICU"] = "1";
                 Assert.True(p.Shown("panelControl27") && !p.Shown("panelControl28"));
                 p.Click("simpleButton1");
@@ -272,7 +295,7 @@ namespace ZalteVia.Tests
             }
             using (var p = new Page(guid))
             {
-                Assert.Equal(department.Name, p.Get<LookUpEdit>("comboBoxEdit_DepartmentID").Text);
+                Assert.Equal(department.DepartmentName, p.Get<LookUpEdit>("comboBoxEdit_DepartmentID").Text);
                 Assert.All(blocks, s => Assert.True(p.Shown(s)));
                 Assert.False(p.Shown("panelControl30"));
                 SameTime("2026-03-03 08:00", p["timeControl_ArriveICUTime2"]);
