@@ -33,7 +33,7 @@ namespace ZalteVia.Tests
             listener.Stop();
             BaseUrl = $"http://127.0.0.1:{port}/";
 
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            string dir = Path.GetDirectoryName(typeof(TestHost).Assembly.Location);
             while (!Directory.Exists(Path.Combine(dir, "stubs", "ApiServer"))) dir = Path.GetDirectoryName(dir);
             string dll = Directory.GetFiles(Path.Combine(dir, "stubs", "ApiServer", "bin"), "ApiServer.dll", SearchOption.AllDirectories).First();
             // The shell stops the server when the tests' process ends and so closes its input.
@@ -44,11 +44,17 @@ namespace ZalteVia.Tests
                 WorkingDirectory = Path.GetDirectoryName(dll),
             });
 
-            // The test's own settings: ApiBaseUrl points at the server just started. Mono builds
-            // AppSettings afresh from its cached configuration on each read: set it there.
+            // The program's settings (the tests' config file) with ApiBaseUrl pointing at the server
+            // just started. The tests run in the runner's own domain, whose configuration Mono
+            // builds AppSettings from on each read: set them there.
             object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var cached = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system);
-            cached.AppSettings.Settings["ApiBaseUrl"].Value = BaseUrl;
+            var settings = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system)).AppSettings.Settings;
+            foreach (KeyValueConfigurationElement setting in ConfigurationManager.OpenExeConfiguration(typeof(TestHost).Assembly.Location).AppSettings.Settings)
+            {
+                settings.Remove(setting.Key);
+                settings.Add(setting.Key, setting.Value);
+            }
+            settings["ApiBaseUrl"].Value = BaseUrl;
 
             for (int i = 0; i < 300; i++)
             {
