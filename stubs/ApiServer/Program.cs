@@ -157,7 +157,7 @@ foreach (var (region, sumField) in regions)
             iss["Grave"] = issScore >= 16 ? 1 : 0;
             iss["EditTime"] = Now();
         }
-        return Saved(issguid);
+        return Reply(true, "", issguid); // Form_ISSAISScore tells the user once for the three regions
     });
 }
 app.MapGet("api/service/T_Service_Trauma_Assessment/GetISSAISListByPatientGuid", (HttpRequest req) =>
