@@ -212,10 +212,12 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A text box whose Text is its EditValue.
+    /// A text box whose Text is its EditValue; an edit after which the text no longer matches Properties.Mask is undone.
     /// </summary>
     public class TextEdit : TextBox
     {
+        private string accepted = "";
+
         public TextEdit() : this(new RepositoryItemTextEdit())
         {
         }
@@ -244,6 +246,14 @@ namespace DevExpress.XtraEditors
 
         protected override void OnTextChanged(EventArgs e)
         {
+            if (!Properties.Mask.Allows(Text))
+            {
+                int caret = Math.Max(0, SelectionStart - Text.Length + accepted.Length);
+                Text = accepted;
+                SelectionStart = caret;
+                return;
+            }
+            accepted = Text;
             base.OnTextChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -265,11 +275,18 @@ namespace DevExpress.XtraEditors
 
     public class ComboBoxEdit : ComboBox
     {
+        private object editValue;
+
         public ComboBoxEdit()
         {
             Properties = new RepositoryItemComboBox();
             Properties.Appearance = new AppearanceObject(this);
-            Properties.Items.ItemAdded += item => Items.Add(item);
+            Properties.Items.ItemAdded += item =>
+            {
+                Items.Add(item);
+                if (SelectedIndex < 0 && Equals(item, editValue))
+                    SelectedIndex = Items.Count - 1;
+            };
             Properties.PropertiesChanged += (s, e) =>
                 DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
         }
@@ -281,6 +298,7 @@ namespace DevExpress.XtraEditors
             get { return SelectedIndex >= 0 ? SelectedItem : (DropDownStyle == ComboBoxStyle.DropDownList ? null : Text); }
             set
             {
+                editValue = value;
                 int index = value == null ? -1 : Items.IndexOf(value);
                 if (index < 0 && DropDownStyle != ComboBoxStyle.DropDownList)
                 {

@@ -2,6 +2,8 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Text.RegularExpressions;
 using DevExpress.Utils;
 using DevExpress.Utils.Base;
 using DevExpress.XtraEditors.Controls;
@@ -15,6 +17,15 @@ namespace DevExpress.XtraEditors.Mask
     {
         public string EditMask { get; set; }
         public MaskType MaskType { get; set; }
+
+        /// <summary>
+        /// Whether the text may stand in the box: empty, or matching the whole EditMask, whose \R. is the decimal separator.
+        /// </summary>
+        internal bool Allows(string text)
+        {
+            return string.IsNullOrEmpty(EditMask) || text.Length == 0
+                || Regex.IsMatch(text, "^(?:" + EditMask.Replace(@"\R.", Regex.Escape(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)) + ")$");
+        }
     }
 }
 

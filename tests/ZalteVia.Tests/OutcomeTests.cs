@@ -157,6 +157,19 @@ namespace ZalteVia.Tests
         }
 
         [Fact]
+        public void PrehospitalBloodSugarRefusesAnEditOffItsMask()
+        {
+            var page = new UCPrehospitalInfo();
+            using (TestHost.Show(page))
+            {
+                var edit = Get<TextEdit>(page, "textEdit4");
+                edit.Text = "5";
+                edit.Text = "5x";
+                Assert.Equal("5", edit.Text);
+            }
+        }
+
+        [Fact]
         public void PrehospitalClearButtonEmptiesTheNotes()
         {
             var page = new UCPrehospitalInfo();

@@ -123,6 +123,29 @@ namespace ZalteVia.Tests
             Assert.Equal("院前主诉", DBHelpClass.GetDataRow(url + "GetByPatientGuid?patientGuid=" + guid).Rows[0]["ChiefComplaint"]);
         }
 
+        [Fact]
+        public void RecordSavedWithNoDestinationSendsNone()
+        {
+            string guid = NewGuid();
+            using (var p = new Page(guid))
+            {
+                Assert.Equal("请选择病人去向", p["comboBoxEdit_Whereabouts"]);
+                p.Save();
+            }
+            Assert.Equal("", DBHelpClass.GetDataRow("api/service/T_Service_Trauma_ReceptionInformation/GetByPatientGuid?patientGuid=" + guid).Rows[0]["Whereabouts"]);
+        }
+
+        [Fact]
+        public void VitalSignBoxRefusesAnEditOffItsMask()
+        {
+            using (var p = new Page(NewGuid()))
+            {
+                p["textEdit_HearRate"] = "7";
+                p["textEdit_HearRate"] = "7a";
+                Assert.Equal("7", p["textEdit_HearRate"]);
+            }
+        }
+
         [Theory]
         [InlineData("1", 1, "timeControl_EmergencyLeaveTime", "textEdit_ResidenceTime")]
         [InlineData("1", 2, "timeControl_HospitalizationStartTime", "textEdit_ResidenceTime6")]
