@@ -101,7 +101,7 @@ namespace DalneTro_Public
             }
             set
             {
-                DateTime time;
+                DateTime time = default(DateTime);
                 bool hasValue = !string.IsNullOrWhiteSpace(value) && DateTime.TryParse(value, out time)
                     && time >= DateTimePicker.MinimumDateTime && time <= DateTimePicker.MaximumDateTime;
                 setting = true;
@@ -109,7 +109,7 @@ namespace DalneTro_Public
                 {
                     if (hasValue)
                     {
-                        dateTimePicker_Value.Value = Truncate(DateTime.Parse(value));
+                        dateTimePicker_Value.Value = Truncate(time);
                     }
                     checkBox_Value.Checked = hasValue;
                     ShowFormat();

@@ -109,7 +109,7 @@ namespace ZalteVia.Page
 
         private static List<T_Service_Trauma_ISSAISDTO> GetISSList(string patientGuid)
         {
-            return DBHelpClass.GetList<T_Service_Trauma_ISSAISDTO>($"api/service/T_Service_Trauma_Assessment/GetISSAISListByPatientGuid?PatientGuid={patientGuid}") ?? new List<T_Service_Trauma_ISSAISDTO>();
+            return DBHelpClass.GetList<T_Service_Trauma_ISSAISDTO>($"api/service/T_Service_Trauma_Assessment/GetISSAISListByPatientGuid?PatientGuid={patientGuid}");
         }
 
         private static string GraveText(T_Service_Trauma_ISSAISDTO iss)

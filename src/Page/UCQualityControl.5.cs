@@ -176,20 +176,22 @@ namespace ZalteVia.Page
             return row.Table.Columns.Contains(column) ? row[column]?.ToString() ?? "" : "";
         }
 
+        //六个ICU模块依次的面板、入ICU时间和出ICU时间
+        private DevExpress.XtraEditors.PanelControl[] ICUPanels => new[] { panel_ICU1, panel_ICU2, panel_ICU3, panel_ICU4, panel_ICU5, panel_ICU6 };
+        private DalneTro_Public.TimeControl[] ICUStarts => new[] { time_icus1, time_icus2, time_icus3, time_icus4, time_icus5, time_icus6 };
+        private DalneTro_Public.TimeControl[] ICUEnds => new[] { time_icue1, time_icue2, time_icue3, time_icue4, time_icue5, time_icue6 };
+
         /// <summary>
         /// 加载ICU记录
         /// </summary>
         private void GetICU(string patientGuid)
         {
             DataTable ICUList = DBHelpClass.Get($"api/service/T_Service_Trauma_ICUList/GetICUListModel?patientGuid={patientGuid}");
-            DalneTro_Public.TimeControl[] starts = { time_icus1, time_icus2, time_icus3, time_icus4, time_icus5, time_icus6 };
-            DalneTro_Public.TimeControl[] ends = { time_icue1, time_icue2, time_icue3, time_icue4, time_icue5, time_icue6 };
-            DevExpress.XtraEditors.PanelControl[] panels = { panel_ICU1, panel_ICU2, panel_ICU3, panel_ICU4, panel_ICU5, panel_ICU6 };
             for (int i = 0; ICUList != null && i < ICUList.Rows.Count && i < 6; i++)
             {
-                starts[i].TimeValue = Value(ICUList.Rows[i], "ArriveICUTime");
-                ends[i].TimeValue = Value(ICUList.Rows[i], "LeaveICUTime");
-                panels[i].Visible = true;
+                ICUStarts[i].TimeValue = Value(ICUList.Rows[i], "ArriveICUTime");
+                ICUEnds[i].TimeValue = Value(ICUList.Rows[i], "LeaveICUTime");
+                ICUPanels[i].Visible = true;
                 if (i == 5) sbuttonICU.Enabled = false;
             }
         }
@@ -377,16 +379,13 @@ namespace ZalteVia.Page
         /// </summary>
         private void ModifICU()
         {
-            DalneTro_Public.TimeControl[] starts = { time_icus1, time_icus2, time_icus3, time_icus4, time_icus5, time_icus6 };
-            DalneTro_Public.TimeControl[] ends = { time_icue1, time_icue2, time_icue3, time_icue4, time_icue5, time_icue6 };
-            DevExpress.XtraEditors.PanelControl[] panels = { panel_ICU1, panel_ICU2, panel_ICU3, panel_ICU4, panel_ICU5, panel_ICU6 };
             List<T_Service_Trauma_ICUListDTO> list = new List<T_Service_Trauma_ICUListDTO>();
             for (int i = 0; i < 6; i++)
             {
-                if (!panels[i].Visible || string.IsNullOrEmpty(starts[i].TimeValue) || string.IsNullOrEmpty(ends[i].TimeValue)) continue;
+                if (!ICUPanels[i].Visible || string.IsNullOrEmpty(ICUStarts[i].TimeValue) || string.IsNullOrEmpty(ICUEnds[i].TimeValue)) continue;
                 var d = new T_Service_Trauma_ICUListDTO();
-                d.ArriveICUTime = Convert.ToDateTime(starts[i].TimeValue);
-                d.LeaveICUTime = Convert.ToDateTime(ends[i].TimeValue);
+                d.ArriveICUTime = Convert.ToDateTime(ICUStarts[i].TimeValue);
+                d.LeaveICUTime = Convert.ToDateTime(ICUEnds[i].TimeValue);
                 d.ICUDays = PublicClass.DiffMinutes(d.ArriveICUTime, d.LeaveICUTime).Days.ToString();
                 list.Add(d);
             }

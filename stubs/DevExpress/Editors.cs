@@ -230,7 +230,7 @@ namespace DevExpress.XtraEditors
             properties.PropertiesChanged += (s, e) =>
             {
                 ReadOnly = properties.ReadOnly;
-                BorderStyle = properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+                BorderStyle = properties.FrameStyle;
             };
         }
 
@@ -457,7 +457,7 @@ namespace DevExpress.XtraEditors
             Properties.Items.ItemAdded += AddButton;
             Properties.PropertiesChanged += (s, e) =>
             {
-                BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+                BorderStyle = Properties.FrameStyle;
                 LayoutButtons();
             };
         }
@@ -600,7 +600,7 @@ namespace DevExpress.XtraEditors
                     case PictureSizeMode.Zoom: SizeMode = PictureBoxSizeMode.Zoom; break;
                     default: SizeMode = PictureBoxSizeMode.Normal; break;
                 }
-                BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+                BorderStyle = Properties.FrameStyle;
             };
             BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         }

@@ -1,6 +1,5 @@
 // Stand-in for the DevExpress WinForms controls: the tab pane and its pages, on System.Windows.Forms.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,23 +8,8 @@ using DevExpress.XtraBars.Docking2010.Base;
 
 namespace DevExpress.XtraBars.Docking2010.Base
 {
-    public class BaseMutableList<T> : Collection<T>
+    public class BaseMutableList<T> : DevExpress.Utils.Base.XtraCollection<T>
     {
-        internal event Action<T> ItemAdded;
-
-        public void AddRange(T[] items)
-        {
-            foreach (T item in items)
-            {
-                Add(item);
-            }
-        }
-
-        protected override void InsertItem(int index, T item)
-        {
-            base.InsertItem(index, item);
-            ItemAdded?.Invoke(item);
-        }
     }
 }
 

@@ -186,6 +186,14 @@ namespace DevExpress.XtraEditors.Repository
             set { borderStyle = value; OnPropertiesChanged(); }
         }
 
+        /// <summary>
+        /// The WinForms border that BorderStyle stands for.
+        /// </summary>
+        internal System.Windows.Forms.BorderStyle FrameStyle
+        {
+            get { return borderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+
         protected void OnPropertiesChanged()
         {
             PropertiesChanged?.Invoke(this, EventArgs.Empty);
