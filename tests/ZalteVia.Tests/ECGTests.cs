@@ -13,7 +13,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using Xunit;
-using static ZalteVia.Tests.OutcomeTests;
+using static ZalteVia.Tests.TestHost;
 
 namespace ZalteVia.Tests
 {

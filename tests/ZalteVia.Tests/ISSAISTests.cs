@@ -35,15 +35,14 @@ namespace ZalteVia.Tests
         static List<string> Save(Form form)
         {
             Control button = form.Controls.Find("btn_Save", true).Single();
-            var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
             var texts = new List<string>();
-            TestHost.Answer(() => onClick.Invoke(button, new object[] { EventArgs.Empty }), DialogResult.OK,
+            TestHost.Answer(() => TestHost.Click(button), DialogResult.OK,
                 f => texts.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string));
             return texts;
         }
 
         static List<T_Service_Trauma_ISSAISDTO> ISSList(string patientGuid) =>
-            DBHelpClass.GetList<T_Service_Trauma_ISSAISDTO>($"api/service/T_Service_Trauma_Assessment/GetISSAISListByPatientGuid?PatientGuid={patientGuid}") ?? new List<T_Service_Trauma_ISSAISDTO>();
+            DBHelpClass.GetList<T_Service_Trauma_ISSAISDTO>($"api/service/T_Service_Trauma_Assessment/GetISSAISListByPatientGuid?PatientGuid={patientGuid}");
 
         [Fact]
         public void RegionGradesMakeOneISSRecordAndAreReadBack()

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using DalneTro_DTO;
 using DalneTro_Public;
@@ -9,20 +8,12 @@ using DevExpress.XtraEditors;
 using Xunit;
 using ZalteVia.Page;
 
+using static ZalteVia.Tests.TestHost;
+
 namespace ZalteVia.Tests
 {
     public class OutcomeTests
     {
-        internal static T Get<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
-        internal static void Click(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-
         [Theory]
         [InlineData("1", "memoEdit_TreatmentOtherContent", "转外院康复")]
         [InlineData("2", "textEdit_InpatientID", "ZY0001")]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
 using System.Windows.Forms;
 using DalneTro_DTO;
 using DalneTro_Public;
@@ -15,14 +14,11 @@ namespace ZalteVia.Tests
     {
         const string Day = "2026-03-01 ";
 
-        static T F<T>(object page, string name) =>
-            (T)typeof(UCQualityControl).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(page);
+        static TimeControl T(UCQualityControl page, string name) => TestHost.Get<TimeControl>(page, name);
 
-        static TimeControl T(UCQualityControl page, string name) => F<TimeControl>(page, name);
+        static string Text(UCQualityControl page, string name) => TestHost.Get<Control>(page, name).Text;
 
-        static string Text(UCQualityControl page, string name) => F<Control>(page, name).Text;
-
-        static bool Shown(UCQualityControl page, string name) => F<Control>(page, name).Visible;
+        static bool Shown(UCQualityControl page, string name) => TestHost.Get<Control>(page, name).Visible;
 
         static void SaveReception(TraumaReceptionInformationModelDTO dto)
         {
@@ -69,7 +65,7 @@ namespace ZalteVia.Tests
                 Assert.Equal("张三", Text(page, "txt_DataReporter"));
                 Assert.True(Shown(page, "panel_EmergencyStay"));
 
-                F<TextBox>(page, "txt_DataReporter").Text = "李四";
+                TestHost.Get<TextBox>(page, "txt_DataReporter").Text = "李四";
                 T(page, "time_FastCTEndTime").TimeValue = Day + "08:25";
                 Assert.Single(TestHost.Answer(() => page.SaveQualityControl(1)));
             }
@@ -103,7 +99,7 @@ namespace ZalteVia.Tests
             using (TestHost.Show(page))
             {
                 page.grave = grave;
-                F<CheckEdit>(page, check).Checked = true;
+                TestHost.Get<CheckEdit>(page, check).Checked = true;
                 DateTime t0 = DateTime.Parse(Day + "08:00");
                 // the end first: the start's handler judges the interval
                 T(page, end).TimeValue = t0.AddMinutes(outside).ToString("yyyy-MM-dd HH:mm:ss");
@@ -123,7 +119,7 @@ namespace ZalteVia.Tests
             var page = new UCQualityControl(Guid.NewGuid().ToString());
             using (TestHost.Show(page))
             {
-                F<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 1;
+                TestHost.Get<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 1;
                 T(page, "time_ArriveTime").TimeValue = Day + "08:00:00";
                 T(page, "time_HospitalizationStartTime").TimeValue = Day + "10:30:00";
                 T(page, "time_HospitalizationEndTime").TimeValue = "2026-03-03 10:29:00";
@@ -147,10 +143,10 @@ namespace ZalteVia.Tests
             var page = new UCQualityControl(Guid.NewGuid().ToString());
             using (TestHost.Show(page))
             {
-                F<RadioGroup>(page, "radio_ReceiveDepartment").EditValue = "1";
-                F<RadioGroup>(page, "radio_IsDeath").EditValue = "0";
-                F<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 5 - index;
-                F<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = index;
+                TestHost.Get<RadioGroup>(page, "radio_ReceiveDepartment").EditValue = "1";
+                TestHost.Get<RadioGroup>(page, "radio_IsDeath").EditValue = "0";
+                TestHost.Get<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 5 - index;
+                TestHost.Get<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = index;
                 foreach (string p in new[] { "panel_EmergencyDeparture", "panel_Hospitalization", "panel_TransferHosptial", "panel_Death", "panel_EmergencyStay", "panel_Other" })
                     Assert.Equal(p == panel, Shown(page, p));
                 Assert.Equal(index == 3, Shown(page, "panel_DeathTime"));
@@ -164,33 +160,33 @@ namespace ZalteVia.Tests
             using (TestHost.Show(page))
             {
                 Assert.False(Shown(page, "panel_ReceiveDepartment"));
-                F<RadioGroup>(page, "radio_ReceiveDepartment").EditValue = "2";
+                TestHost.Get<RadioGroup>(page, "radio_ReceiveDepartment").EditValue = "2";
                 Assert.True(Shown(page, "panel_ReceiveDepartment"));
 
-                F<RadioGroup>(page, "radio_IsDeath").EditValue = "1";
+                TestHost.Get<RadioGroup>(page, "radio_IsDeath").EditValue = "1";
                 Assert.True(Shown(page, "panel_Death1"));
                 Assert.False(Shown(page, "panel_PF") || Shown(page, "panel_QJCS") || Shown(page, "panel_JYJC") || Shown(page, "panel_WhereAbout") || Shown(page, "panel_WhereAboutRemark"));
-                F<RadioGroup>(page, "radio_IsDeath").EditValue = "0";
+                TestHost.Get<RadioGroup>(page, "radio_IsDeath").EditValue = "0";
                 Assert.False(Shown(page, "panel_Death1"));
                 Assert.True(Shown(page, "panel_PF") && Shown(page, "panel_QJCS") && Shown(page, "panel_JYJC") && Shown(page, "panel_WhereAbout") && Shown(page, "panel_WhereAboutRemark"));
 
-                F<CheckEdit>(page, "check_Pelvis").Checked = true;
+                TestHost.Get<CheckEdit>(page, "check_Pelvis").Checked = true;
                 Assert.True(Shown(page, "panel_Pelvis"));
-                F<CheckEdit>(page, "check_Pelvis").Checked = false;
+                TestHost.Get<CheckEdit>(page, "check_Pelvis").Checked = false;
                 Assert.False(Shown(page, "panel_Pelvis"));
 
-                F<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 0;
-                F<RadioGroup>(page, "radio_TreatmentOutcome").EditValue = "4";
+                TestHost.Get<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 0;
+                TestHost.Get<RadioGroup>(page, "radio_TreatmentOutcome").EditValue = "4";
                 Assert.True(Shown(page, "txt_Other"));
 
-                F<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 1;
-                F<RadioGroup>(page, "radio_ArriveICU").EditValue = "1";
+                TestHost.Get<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 1;
+                TestHost.Get<RadioGroup>(page, "radio_ArriveICU").EditValue = "1";
                 Assert.True(Shown(page, "panel_ICU1"));
-                var add = F<SimpleButton>(page, "sbuttonICU");
+                var add = TestHost.Get<SimpleButton>(page, "sbuttonICU");
                 for (int i = 0; i < 5; i++) add.PerformClick();
                 Assert.True(Shown(page, "panel_ICU6"));
                 Assert.False(add.Enabled);
-                F<SimpleButton>(page, "sbuttonICU3").PerformClick();
+                TestHost.Get<SimpleButton>(page, "sbuttonICU3").PerformClick();
                 Assert.False(Shown(page, "panel_ICU3"));
                 Assert.True(add.Enabled);
                 add.PerformClick();
@@ -205,19 +201,19 @@ namespace ZalteVia.Tests
             using (TestHost.Show(page))
             {
                 Assert.Equal("0%", Text(page, "lbl_CompletionRate"));
-                F<RadioGroup>(page, "radio_ReceiveDepartment").EditValue = "1";
+                TestHost.Get<RadioGroup>(page, "radio_ReceiveDepartment").EditValue = "1";
                 T(page, "time_ArriveHospital").TimeValue = Day + "07:50:00";
                 T(page, "time_ArriveTime").TimeValue = Day + "08:00:00";
-                F<RadioGroup>(page, "radio_IsDeath").EditValue = "0";
-                F<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 2;
+                TestHost.Get<RadioGroup>(page, "radio_IsDeath").EditValue = "0";
+                TestHost.Get<ComboBoxEdit>(page, "com_Whereabouts").SelectedIndex = 2;
                 T(page, "time_HandoverTime").TimeValue = Day + "11:00:00";
-                F<TextEdit>(page, "txt_ReceivingHospital").Text = "市医院";
+                TestHost.Get<TextEdit>(page, "txt_ReceivingHospital").Text = "市医院";
                 page.SaveQualityControl(0);
                 Assert.Equal("87%", Text(page, "lbl_CompletionRate"));
-                F<TextBox>(page, "txt_DataReporter").Text = "张三";
+                TestHost.Get<TextBox>(page, "txt_DataReporter").Text = "张三";
                 page.SaveQualityControl(0);
                 Assert.Equal("100%", Text(page, "lbl_CompletionRate"));
-                Assert.Equal(100, F<ProgressBarControl>(page, "progressBarControl1").Position);
+                Assert.Equal(100, TestHost.Get<ProgressBarControl>(page, "progressBarControl1").Position);
             }
         }
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DalneTro_DTO;
 using DalneTro_Public;
@@ -28,7 +27,7 @@ namespace ZalteVia.Tests
                 form = TestHost.Show(Control);
             }
 
-            public T Get<T>(string name) => (T)typeof(UserControl_ReceiveInfo).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Control);
+            public T Get<T>(string name) => TestHost.Get<T>(Control, name);
             public string this[string name]
             {
                 get

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DalneTro_DTO;
 using DalneTro_Public;
@@ -15,21 +14,17 @@ namespace ZalteVia.Tests
 {
     public class ScoreTests
     {
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
         static List<string> Click(object owner, string name, Action<Form> handler = null)
         {
-            var control = Field<Control>(owner, name);
-            var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            return TestHost.Answer(() => onClick.Invoke(control, new object[] { EventArgs.Empty }), DialogResult.OK, handler);
+            var control = TestHost.Get<Control>(owner, name);
+            return TestHost.Answer(() => TestHost.Click(control), DialogResult.OK, handler);
         }
 
         /// <summary>Answers the form's items, saves, and returns what the user was told.</summary>
         static List<string> SaveForm(Form form, string[] radios, string[] values)
         {
             TestHost.Show(form);
-            for (int i = 0; i < radios.Length; i++) Field<RadioGroup>(form, radios[i]).EditValue = values[i];
+            for (int i = 0; i < radios.Length; i++) TestHost.Get<RadioGroup>(form, radios[i]).EditValue = values[i];
             return Click(form, "btn_Save");
         }
 
@@ -74,17 +69,17 @@ namespace ZalteVia.Tests
             using (var form = new Form_TIScore(patient))
             {
                 SaveForm(form, TIItems, answers);
-                Assert.Equal((sum, level), (Field<LabelControl>(form, "lbl_TISum").Text, Field<LabelControl>(form, "lbl_TILevel").Text));
+                Assert.Equal((sum, level), (TestHost.Get<LabelControl>(form, "lbl_TISum").Text, TestHost.Get<LabelControl>(form, "lbl_TILevel").Text));
             }
             using (var form = new Form_TIScore(patient))
             {
                 TestHost.Show(form);
-                Assert.Equal(answers, TIItems.Select(n => Field<RadioGroup>(form, n).EditValue?.ToString()));
+                Assert.Equal(answers, TIItems.Select(n => TestHost.Get<RadioGroup>(form, n).EditValue?.ToString()));
             }
             var page = ShowPage(patient);
-            Assert.Equal((sum, level), (Field<LabelControl>(page, "labelControl8").Text, Field<LabelControl>(page, "labelControl7").Text));
-            Assert.Equal(Color.FromArgb(r, g, b).ToArgb(), Field<LabelControl>(page, "labelControl7").ForeColor.ToArgb());
-            Assert.NotEqual("", Field<LabelControl>(page, "labelControl9").Text);
+            Assert.Equal((sum, level), (TestHost.Get<LabelControl>(page, "labelControl8").Text, TestHost.Get<LabelControl>(page, "labelControl7").Text));
+            Assert.Equal(Color.FromArgb(r, g, b).ToArgb(), TestHost.Get<LabelControl>(page, "labelControl7").ForeColor.ToArgb());
+            Assert.NotEqual("", TestHost.Get<LabelControl>(page, "labelControl9").Text);
             page.FindForm().Close();
         }
 
@@ -100,12 +95,12 @@ namespace ZalteVia.Tests
             using (var form = new Form_GCSScore(patient))
             {
                 SaveForm(form, GCSItems, answers);
-                Assert.Equal((sum, level), (Field<LabelControl>(form, "lbl_TotalScore").Text, Field<LabelControl>(form, "lbl_GCSLevel").Text));
+                Assert.Equal((sum, level), (TestHost.Get<LabelControl>(form, "lbl_TotalScore").Text, TestHost.Get<LabelControl>(form, "lbl_GCSLevel").Text));
             }
             var page = ShowPage(patient);
-            Assert.Equal((sum, level), (Field<LabelControl>(page, "labelControl10").Text, Field<LabelControl>(page, "labelControl11").Text));
-            Assert.Equal(Color.FromArgb(r, g, b).ToArgb(), Field<LabelControl>(page, "labelControl11").ForeColor.ToArgb());
-            Assert.NotEqual("", Field<LabelControl>(page, "labelControl13").Text);
+            Assert.Equal((sum, level), (TestHost.Get<LabelControl>(page, "labelControl10").Text, TestHost.Get<LabelControl>(page, "labelControl11").Text));
+            Assert.Equal(Color.FromArgb(r, g, b).ToArgb(), TestHost.Get<LabelControl>(page, "labelControl11").ForeColor.ToArgb());
+            Assert.NotEqual("", TestHost.Get<LabelControl>(page, "labelControl13").Text);
             page.FindForm().Close();
         }
 
@@ -128,10 +123,10 @@ namespace ZalteVia.Tests
             SaveISS(patient, "3");
             SaveISS(patient, "4");
             var page = ShowPage(patient);
-            Func<int, bool> shown = n => Field<Control>(page, "panel_ISS" + n).Visible;
+            Func<int, bool> shown = n => TestHost.Get<Control>(page, "panel_ISS" + n).Visible;
             Assert.Equal(new[] { true, false, false, false }, new[] { 2, 3, 4, 5 }.Select(shown));
-            Assert.Equal(("9", "3", "非严重创伤病人"), (Field<LabelControl>(page, "lbl_Score1").Text, Field<LabelControl>(page, "lbl_Max1").Text, Field<LabelControl>(page, "lbl_Grave1").Text));
-            Assert.Equal(("16", "4", "严重创伤病人"), (Field<LabelControl>(page, "lbl_Score2").Text, Field<LabelControl>(page, "lbl_Max2").Text, Field<LabelControl>(page, "lbl_Grave2").Text));
+            Assert.Equal(("9", "3", "非严重创伤病人"), (TestHost.Get<LabelControl>(page, "lbl_Score1").Text, TestHost.Get<LabelControl>(page, "lbl_Max1").Text, TestHost.Get<LabelControl>(page, "lbl_Grave1").Text));
+            Assert.Equal(("16", "4", "严重创伤病人"), (TestHost.Get<LabelControl>(page, "lbl_Score2").Text, TestHost.Get<LabelControl>(page, "lbl_Max2").Text, TestHost.Get<LabelControl>(page, "lbl_Grave2").Text));
             Assert.NotNull(page.Issguid2);
             Assert.Null(page.Issguid3);
 
@@ -146,8 +141,8 @@ namespace ZalteVia.Tests
             SaveISS(patient, "5");
             SaveISS(patient, "1");
             Assert.Contains(Click(page, "simpleButton2"), t => t.Contains("刷新数据成功"));
-            Assert.Equal("1", Field<LabelControl>(page, "lbl_Max5").Text);
-            Assert.False(Field<Control>(page, "simpleButton1").Enabled);
+            Assert.Equal("1", TestHost.Get<LabelControl>(page, "lbl_Max5").Text);
+            Assert.False(TestHost.Get<Control>(page, "simpleButton1").Enabled);
             page.FindForm().Close();
         }
 
@@ -159,14 +154,14 @@ namespace ZalteVia.Tests
             SaveTI(patient, "6", "6", "6", "6", "6");
             SaveGCS(patient, "1", "1", "1");
             var page = ShowPage(patient);
-            Assert.Equal("严重伤", Field<LabelControl>(page, "labelControl7").Text);
+            Assert.Equal("严重伤", TestHost.Get<LabelControl>(page, "labelControl7").Text);
             SaveTI(patient, "1", "1", "1", "1", "1");
             SaveGCS(patient, "4", "5", "6");
             Assert.Contains(Click(page, "simpleButton2"), t => t.Contains("刷新数据成功"));
-            Assert.Equal(("5", "轻伤"), (Field<LabelControl>(page, "labelControl8").Text, Field<LabelControl>(page, "labelControl7").Text));
-            Assert.Equal(Green.ToArgb(), Field<LabelControl>(page, "labelControl7").ForeColor.ToArgb());
-            Assert.Equal(("15", "正常"), (Field<LabelControl>(page, "labelControl10").Text, Field<LabelControl>(page, "labelControl11").Text));
-            Assert.Equal(Green.ToArgb(), Field<LabelControl>(page, "labelControl11").ForeColor.ToArgb());
+            Assert.Equal(("5", "轻伤"), (TestHost.Get<LabelControl>(page, "labelControl8").Text, TestHost.Get<LabelControl>(page, "labelControl7").Text));
+            Assert.Equal(Green.ToArgb(), TestHost.Get<LabelControl>(page, "labelControl7").ForeColor.ToArgb());
+            Assert.Equal(("15", "正常"), (TestHost.Get<LabelControl>(page, "labelControl10").Text, TestHost.Get<LabelControl>(page, "labelControl11").Text));
+            Assert.Equal(Green.ToArgb(), TestHost.Get<LabelControl>(page, "labelControl11").ForeColor.ToArgb());
             page.FindForm().Close();
         }
 
@@ -174,8 +169,7 @@ namespace ZalteVia.Tests
         static List<ReportSheet> Printed(UCScore page, string control, DialogResult answer = DialogResult.OK)
         {
             var sheets = new List<ReportSheet>();
-            var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            TestHost.Answer(() => onClick.Invoke(Field<Control>(page, control), new object[] { EventArgs.Empty }), answer,
+            TestHost.Answer(() => TestHost.Click(TestHost.Get<Control>(page, control)), answer,
                 f => { if (f is PrintPreviewDialog p) sheets.Add((ReportSheet)p.Document); });
             return sheets;
         }
