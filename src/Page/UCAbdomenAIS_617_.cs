@@ -27,6 +27,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6;
             }
         }
 
@@ -44,6 +45,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6;
             }
         }
 
@@ -61,6 +63,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6;
             }
         }
 
