@@ -248,7 +248,7 @@ namespace ZalteVia.Page {
             this.labelControl179.Name = "labelControl179";
             this.labelControl179.Size = new System.Drawing.Size(461, 17);
             this.labelControl179.TabIndex = 4;
-            this.labelControl179.Text = "▶大脑弥漫性轴突损伤NFS/限于脑白质或基底节/意识丧失6-24h（不含6h）";
+            this.labelControl179.Text = "▶大脑弥漫性轴突损伤累及胼胝体或脑干/意识丧失>24h";
             // 
             // labelControl180
             // 
