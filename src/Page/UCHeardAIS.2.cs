@@ -47,6 +47,7 @@ namespace ZalteVia.Page
                 // it. In the second case that handler sets num2 to its own grade after this
                 // returns.
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -71,6 +72,7 @@ namespace ZalteVia.Page
             else
             {
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
         /// <summary>
@@ -98,6 +100,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -119,6 +122,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -140,6 +144,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -161,6 +166,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -181,6 +187,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -201,6 +208,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -226,6 +234,7 @@ namespace ZalteVia.Page
             else
             {
                 num4 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -245,6 +254,7 @@ namespace ZalteVia.Page
             else
             {
                 num4 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -265,6 +275,7 @@ namespace ZalteVia.Page
             else
             {
                 num4 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -285,6 +296,7 @@ namespace ZalteVia.Page
             else
             {
                 num4 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -305,6 +317,7 @@ namespace ZalteVia.Page
             else
             {
                 num4 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -330,6 +343,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -349,6 +363,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -368,6 +383,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -387,6 +403,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -410,6 +427,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -429,6 +447,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -448,6 +467,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -467,6 +487,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -490,6 +511,7 @@ namespace ZalteVia.Page
             else
             {
                 num7 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -509,6 +531,7 @@ namespace ZalteVia.Page
             else
             {
                 num7 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -529,6 +552,7 @@ namespace ZalteVia.Page
             else
             {
                 num7 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -549,6 +573,7 @@ namespace ZalteVia.Page
             else
             {
                 num7 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -569,6 +594,7 @@ namespace ZalteVia.Page
             else
             {
                 num7 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -598,6 +624,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -619,6 +646,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -639,6 +667,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -660,6 +689,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -681,6 +711,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -702,6 +733,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
