@@ -32,6 +32,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit41_CheckedChanged(object sender, EventArgs e)
@@ -48,6 +49,7 @@ namespace ZalteVia.Page
             else
             {
                 num7 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit40_CheckedChanged(object sender, EventArgs e)
@@ -64,6 +66,7 @@ namespace ZalteVia.Page
             else
             {
                 num7 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit39_CheckedChanged(object sender, EventArgs e)
@@ -80,6 +83,7 @@ namespace ZalteVia.Page
             else
             {
                 num7 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit48_CheckedChanged(object sender, EventArgs e)
@@ -96,6 +100,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit46_CheckedChanged(object sender, EventArgs e)
@@ -112,6 +117,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit45_CheckedChanged(object sender, EventArgs e)
@@ -128,6 +134,7 @@ namespace ZalteVia.Page
             else
             {
                 num8 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit53_CheckedChanged(object sender, EventArgs e)
@@ -144,6 +151,7 @@ namespace ZalteVia.Page
             else
             {
                 num9 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit51_CheckedChanged(object sender, EventArgs e)
@@ -160,6 +168,7 @@ namespace ZalteVia.Page
             else
             {
                 num9 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit50_CheckedChanged(object sender, EventArgs e)
@@ -176,6 +185,7 @@ namespace ZalteVia.Page
             else
             {
                 num9 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit59_CheckedChanged(object sender, EventArgs e)
@@ -194,6 +204,7 @@ namespace ZalteVia.Page
             else
             {
                 num10 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit58_CheckedChanged(object sender, EventArgs e)
@@ -212,6 +223,7 @@ namespace ZalteVia.Page
             else
             {
                 num10 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit57_CheckedChanged(object sender, EventArgs e)
@@ -230,6 +242,7 @@ namespace ZalteVia.Page
             else
             {
                 num10 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit56_CheckedChanged(object sender, EventArgs e)
@@ -248,6 +261,7 @@ namespace ZalteVia.Page
             else
             {
                 num10 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         private void checkEdit55_CheckedChanged(object sender, EventArgs e)
@@ -266,6 +280,7 @@ namespace ZalteVia.Page
             else
             {
                 num10 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
         #endregion
