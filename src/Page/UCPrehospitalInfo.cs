@@ -13,12 +13,12 @@ namespace ZalteVia.Page
 
         private void textEdit5_EditValueChanged(object sender, EventArgs e)
         {
-            // An emptied field keeps whatever colour it last had; only non-blank text is
-            // re-checked.
-            if (!String.IsNullOrEmpty(textEdit5.Text.Trim() ?? ""))
+            // An emptied field, or text that is no number, keeps whatever colour it last had.
+            double value5;
+            if (double.TryParse(textEdit5.Text.Trim() ?? "", out value5))
             {
                 // Both bounds count as normal: 36 and 37 stay black, while 35.9 or 37.1 turn red.
-                if (double.Parse(textEdit5.Text.Trim() ?? "") > 37 || double.Parse(textEdit5.Text.Trim() ?? "") < 36)
+                if (value5 > 37 || value5 < 36)
                 {
                     textEdit5.ForeColor = System.Drawing.Color.Red;
                 }
@@ -31,10 +31,11 @@ namespace ZalteVia.Page
 
         private void textEdit4_EditValueChanged(object sender, EventArgs e)
         {
-            if (!String.IsNullOrEmpty(textEdit4.Text.Trim() ?? ""))
+            double value4;
+            if (double.TryParse(textEdit4.Text.Trim() ?? "", out value4))
             {
                 // 3.9 and 11.1 count as normal; only values strictly outside that range turn red.
-                if (double.Parse(textEdit4.Text.Trim() ?? "") > 11.1 || double.Parse(textEdit4.Text.Trim() ?? "") < 3.9)
+                if (value4 > 11.1 || value4 < 3.9)
                 {
                     textEdit4.ForeColor = System.Drawing.Color.Red;
                 }
@@ -47,11 +48,12 @@ namespace ZalteVia.Page
 
         private void textEdit3_EditValueChanged(object sender, EventArgs e)
         {
-            if (!String.IsNullOrEmpty(textEdit3.Text.Trim() ?? ""))
+            int value3;
+            if (int.TryParse(textEdit3.Text.Trim().ToString(), out value3))
             {
                 // Parsed as a whole number; 95 stays black, 94 turns red, and there is no upper
                 // limit.
-                if (int.Parse(textEdit3.Text.Trim().ToString()) < 95)
+                if (value3 < 95)
                 {
                     textEdit3.ForeColor = System.Drawing.Color.Red;
                 }

@@ -160,6 +160,22 @@ namespace ZalteVia.Tests
             }
         }
 
+        [Theory]
+        [InlineData("textEdit5", "３６")]
+        [InlineData("textEdit3", "9999999999")]
+        public void PrehospitalValueThatIsNoNumberKeepsTheColour(string box, string value)
+        {
+            var page = new UCPrehospitalInfo();
+            using (TestHost.Show(page))
+            {
+                var edit = Get<TextEdit>(page, box);
+                edit.Text = "1";
+                edit.Text = value;
+                Assert.Equal(value, edit.Text);
+                Assert.Equal(Color.Red, edit.ForeColor);
+            }
+        }
+
         [Fact]
         public void PrehospitalClearButtonEmptiesTheNotes()
         {
