@@ -641,6 +641,7 @@ namespace ZalteVia.Page
             {
                 // 0 takes this category out of the overall score.
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -667,6 +668,7 @@ namespace ZalteVia.Page
             else
             {
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -688,6 +690,7 @@ namespace ZalteVia.Page
             else
             {
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -709,6 +712,7 @@ namespace ZalteVia.Page
             else
             {
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -730,6 +734,7 @@ namespace ZalteVia.Page
             else
             {
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -751,6 +756,7 @@ namespace ZalteVia.Page
             else
             {
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -778,6 +784,7 @@ namespace ZalteVia.Page
             else
             {
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -799,6 +806,7 @@ namespace ZalteVia.Page
             else
             {
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -820,6 +828,7 @@ namespace ZalteVia.Page
             else
             {
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
 
@@ -841,6 +850,7 @@ namespace ZalteVia.Page
             else
             {
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8;
             }
         }
     }

@@ -555,6 +555,7 @@ namespace ZalteVia.Page
                 // still ends with num1 set to that sibling's grade, because the sibling's own
                 // handler assigns it after this one runs.
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -573,6 +574,7 @@ namespace ZalteVia.Page
             else
             {
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -591,6 +593,7 @@ namespace ZalteVia.Page
             else
             {
                 num1 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -613,6 +616,7 @@ namespace ZalteVia.Page
             else
             {
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -631,6 +635,7 @@ namespace ZalteVia.Page
             else
             {
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -649,6 +654,7 @@ namespace ZalteVia.Page
             else
             {
                 num2 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -671,6 +677,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -689,6 +696,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -707,6 +715,7 @@ namespace ZalteVia.Page
             else
             {
                 num3 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -729,6 +738,7 @@ namespace ZalteVia.Page
             else
             {
                 num4 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -747,6 +757,7 @@ namespace ZalteVia.Page
             else
             {
                 num4 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -765,6 +776,7 @@ namespace ZalteVia.Page
             else
             {
                 num4 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -792,6 +804,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -813,6 +826,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -834,6 +848,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -855,6 +870,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -876,6 +892,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -897,6 +914,7 @@ namespace ZalteVia.Page
             else
             {
                 num5 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -918,6 +936,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
 
@@ -940,6 +959,7 @@ namespace ZalteVia.Page
             else
             {
                 num6 = 0;
+                sum = num1 + num2 + num3 + num4 + num5 + num6 + num7 + num8 + num9 + num10;
             }
         }
     }
