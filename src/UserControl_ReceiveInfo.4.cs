@@ -18,11 +18,12 @@ namespace ZalteVia
         /// </summary>
         private void textEdit_BloodSugar_EditValueChanged(object sender, EventArgs e)
         {
-            // Blank or whitespace-only text leaves the current colour as it is. Any other text
-            // must parse as a number in the current culture, or double.Parse throws.
-            if (!string.IsNullOrEmpty(textEdit_BloodSugar.Text.Trim()))
+            // Blank text, or text that is no number in the current culture, leaves the current
+            // colour as it is.
+            double bloodSugar;
+            if (double.TryParse(textEdit_BloodSugar.Text.Trim(), out bloodSugar))
             {
-                if (double.Parse(textEdit_BloodSugar.Text.Trim()) > 11.1 || double.Parse(textEdit_BloodSugar.Text.Trim()) < 3.9)
+                if (bloodSugar > 11.1 || bloodSugar < 3.9)
                 {
                     textEdit_BloodSugar.ForeColor = Color.Red;
                 }
@@ -39,9 +40,10 @@ namespace ZalteVia
         /// </summary>
         private void textEdit_Saturation_EditValueChanged(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(textEdit_Saturation.Text.Trim()))
+            int saturation;
+            if (Int32.TryParse(textEdit_Saturation.Text.Trim(), out saturation))
             {
-                if (Int32.Parse(textEdit_Saturation.Text.Trim().ToString()) < 95)
+                if (saturation < 95)
                 {
                     textEdit_Saturation.ForeColor = Color.Red;
                 }
@@ -58,9 +60,10 @@ namespace ZalteVia
         /// </summary>
         private void textEdit_Temperature_EditValueChanged(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(textEdit_Temperature.Text.Trim()))
+            double temperature;
+            if (double.TryParse(textEdit_Temperature.Text.Trim(), out temperature))
             {
-                if (double.Parse(textEdit_Temperature.Text.Trim()) > 37.0 || double.Parse(textEdit_Temperature.Text.Trim()) < 36.0)
+                if (temperature > 37.0 || temperature < 36.0)
                 {
                     textEdit_Temperature.ForeColor = Color.Red;
                 }

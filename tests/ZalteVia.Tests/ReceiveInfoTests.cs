@@ -146,6 +146,18 @@ namespace ZalteVia.Tests
         }
 
         [Theory]
+        [InlineData("textEdit_Temperature", "３６")]
+        [InlineData("textEdit_Saturation", "9999999999")]
+        public void VitalSignThatIsNoNumberIsKept(string box, string value)
+        {
+            using (var p = new Page(NewGuid()))
+            {
+                p[box] = value;
+                Assert.Equal(value, p[box]);
+            }
+        }
+
+        [Theory]
         [InlineData("1", 1, "timeControl_EmergencyLeaveTime", "textEdit_ResidenceTime")]
         [InlineData("1", 2, "timeControl_HospitalizationStartTime", "textEdit_ResidenceTime6")]
         [InlineData("1", 3, "timeControl_HandoverTime", "textEdit_ResidenceTime1")]
