@@ -14,11 +14,11 @@ namespace ZalteVia.Page
         private void textEdit5_EditValueChanged(object sender, EventArgs e)
         {
             // An emptied field, or text that is no number, keeps whatever colour it last had.
-            double value5;
-            if (double.TryParse(textEdit5.Text.Trim() ?? "", out value5))
+            double temperature;
+            if (double.TryParse(textEdit5.Text.Trim(), out temperature))
             {
                 // Both bounds count as normal: 36 and 37 stay black, while 35.9 or 37.1 turn red.
-                if (value5 > 37 || value5 < 36)
+                if (temperature > 37 || temperature < 36)
                 {
                     textEdit5.ForeColor = System.Drawing.Color.Red;
                 }
@@ -31,11 +31,11 @@ namespace ZalteVia.Page
 
         private void textEdit4_EditValueChanged(object sender, EventArgs e)
         {
-            double value4;
-            if (double.TryParse(textEdit4.Text.Trim() ?? "", out value4))
+            double bloodSugar;
+            if (double.TryParse(textEdit4.Text.Trim(), out bloodSugar))
             {
                 // 3.9 and 11.1 count as normal; only values strictly outside that range turn red.
-                if (value4 > 11.1 || value4 < 3.9)
+                if (bloodSugar > 11.1 || bloodSugar < 3.9)
                 {
                     textEdit4.ForeColor = System.Drawing.Color.Red;
                 }
@@ -48,12 +48,12 @@ namespace ZalteVia.Page
 
         private void textEdit3_EditValueChanged(object sender, EventArgs e)
         {
-            int value3;
-            if (int.TryParse(textEdit3.Text.Trim().ToString(), out value3))
+            int saturation;
+            if (int.TryParse(textEdit3.Text.Trim(), out saturation))
             {
                 // Parsed as a whole number; 95 stays black, 94 turns red, and there is no upper
                 // limit.
-                if (value3 < 95)
+                if (saturation < 95)
                 {
                     textEdit3.ForeColor = System.Drawing.Color.Red;
                 }
