@@ -34,22 +34,19 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class XtraScrollableControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
-        public XtraScrollableControl()
+        private BorderStyles borderStyle;
+        private Image contentImage;
+        private ContentAlignment contentImageAlignment = ContentAlignment.MiddleCenter;
+
+        public PanelControl()
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.ResizeRedraw, true);
             Appearance = new AppearanceObject(this);
         }
 
         public AppearanceObject Appearance { get; }
-    }
-
-    public class PanelControl : XtraScrollableControl, ISupportInitialize
-    {
-        private BorderStyles borderStyle;
-        private Image contentImage;
-        private ContentAlignment contentImageAlignment = ContentAlignment.MiddleCenter;
 
         public new BorderStyles BorderStyle
         {

@@ -86,14 +86,11 @@ namespace DevExpress.XtraBars.Navigation
         void ISupportInitialize.EndInit() { }
     }
 
-    public class NavigationPane : NavigationFrame
-    {
-        public Size RegularSize { get; set; }
-    }
-
-    public class TabPane : NavigationPane
+    public class TabPane : NavigationFrame
     {
         private const int TabHeight = 30;
+
+        public Size RegularSize { get; set; }
 
         public TabPane()
         {

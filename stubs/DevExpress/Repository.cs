@@ -269,7 +269,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool PopupSizeable { get; set; }
     }
 
-    public class BaseRepositoryItemCheckEdit : RepositoryItem
+    public class RepositoryItemCheckEdit : RepositoryItem
     {
         private string caption;
 
@@ -278,10 +278,6 @@ namespace DevExpress.XtraEditors.Repository
             get { return caption; }
             set { caption = value; OnPropertiesChanged(); }
         }
-    }
-
-    public class RepositoryItemCheckEdit : BaseRepositoryItemCheckEdit
-    {
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem

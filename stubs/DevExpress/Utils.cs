@@ -166,27 +166,17 @@ namespace DevExpress.Utils.Layout
         public float Height { get; }
     }
 
-    public class XtraLayoutPanelBase : TableLayoutPanel, ISupportInitialize
-    {
-        public XtraLayoutPanelBase()
-        {
-            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-        }
-
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
-    }
-
     /// <summary>
     /// A panel that lays its children out in a table of columns and rows (Absolute, Relative, AutoSize).
     /// </summary>
-    public class TablePanel : XtraLayoutPanelBase
+    public class TablePanel : TableLayoutPanel, ISupportInitialize
     {
         private readonly XtraCollection<TablePanelColumn> columns = new XtraCollection<TablePanelColumn>();
         private readonly XtraCollection<TablePanelRow> rows = new XtraCollection<TablePanelRow>();
 
         public TablePanel()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Appearance = new AppearanceObject(this);
             columns.ItemAdded += c =>
             {
@@ -221,5 +211,8 @@ namespace DevExpress.Utils.Layout
                 default: return SizeType.Percent;
             }
         }
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
     }
 }
