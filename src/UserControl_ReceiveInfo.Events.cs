@@ -213,13 +213,14 @@ namespace ZalteVia
         }
 
         /// <summary>
-        /// 超出正常范围为红色，范围内（含上下限）为黑色，空值不变
+        /// 超出正常范围为红色，范围内（含上下限）为黑色，空值或非数字不变
         /// </summary>
         private void SetWarningColor(TextEdit textEdit, double min, double max)
         {
-            if (!string.IsNullOrEmpty(textEdit.Text.Trim()))
+            double value;
+            if (double.TryParse(textEdit.Text.Trim(), out value))
             {
-                if (double.Parse(textEdit.Text.Trim()) > max || double.Parse(textEdit.Text.Trim()) < min)
+                if (value > max || value < min)
                 {
                     textEdit.ForeColor = Color.Red;
                 }

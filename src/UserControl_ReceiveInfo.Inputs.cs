@@ -18,20 +18,7 @@ namespace ZalteVia
         /// </summary>
         private void textEdit_BloodSugar_EditValueChanged(object sender, EventArgs e)
         {
-            // Blank text, or text that is no number in the current culture, leaves the current
-            // colour as it is.
-            double bloodSugar;
-            if (double.TryParse(textEdit_BloodSugar.Text.Trim(), out bloodSugar))
-            {
-                if (bloodSugar > 11.1 || bloodSugar < 3.9)
-                {
-                    textEdit_BloodSugar.ForeColor = Color.Red;
-                }
-                else
-                {
-                    textEdit_BloodSugar.ForeColor = Color.Black;
-                }
-            }
+            SetWarningColor(textEdit_BloodSugar, 3.9, 11.1);
         }
 
         /// <summary>
@@ -60,18 +47,7 @@ namespace ZalteVia
         /// </summary>
         private void textEdit_Temperature_EditValueChanged(object sender, EventArgs e)
         {
-            double temperature;
-            if (double.TryParse(textEdit_Temperature.Text.Trim(), out temperature))
-            {
-                if (temperature > 37.0 || temperature < 36.0)
-                {
-                    textEdit_Temperature.ForeColor = Color.Red;
-                }
-                else
-                {
-                    textEdit_Temperature.ForeColor = Color.Black;
-                }
-            }
+            SetWarningColor(textEdit_Temperature, 36.0, 37.0);
         }
 
         /// <summary>
