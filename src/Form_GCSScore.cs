@@ -126,6 +126,7 @@ namespace ZalteVia
             catch (Exception ex)
             {
                 PublicClass.WriteErrorLog(this.Text, "保存GCS评分：\r\n" + ex);
+                XtraMessageBox.Show("保存失败");
             }
         }
     }

@@ -129,6 +129,7 @@ namespace ZalteVia
             catch (Exception ex)
             {
                 PublicClass.WriteErrorLog(this.Text, "保存TI评分：\r\n" + ex);
+                XtraMessageBox.Show("保存失败");
             }
         }
     }

@@ -313,15 +313,16 @@ namespace ZalteVia
             ICUListJsonModelDTO js = new ICUListJsonModelDTO();
             js.PatientGUID = Cur_PatientGuid;
             List<T_Service_Trauma_ICUListDTO> list = new List<T_Service_Trauma_ICUListDTO>();
-            // 前count个模块依次保存，天数取整天
+            // 前count个模块中填了到达时间的依次保存，天数取整天；仍在ICU（无离开时间）的不计天数
             for (int i = 0; i < count && i < 6; i++)
             {
+                if (string.IsNullOrEmpty(ICUArriveTimes[i].TimeValue)) continue;
                 var d = new T_Service_Trauma_ICUListDTO();
                 DateTime ArriveICUTime = Convert.ToDateTime(ICUArriveTimes[i].TimeValue);
-                DateTime LeaveICUTime = Convert.ToDateTime(ICULeaveTimes[i].TimeValue ?? "");
+                DateTime? LeaveICUTime = string.IsNullOrEmpty(ICULeaveTimes[i].TimeValue) ? (DateTime?)null : Convert.ToDateTime(ICULeaveTimes[i].TimeValue);
                 d.ArriveICUTime = ArriveICUTime;
                 d.LeaveICUTime = LeaveICUTime;
-                d.ICUDays = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime).Days.ToString();
+                d.ICUDays = LeaveICUTime == null ? "" : PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime.Value).Days.ToString();
                 list.Add(d);
             }
             ClientFactory<ICUListJsonModelDTO> _hcf = new HttpClientFactory<ICUListJsonModelDTO>();

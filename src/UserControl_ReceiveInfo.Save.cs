@@ -320,7 +320,7 @@ namespace ZalteVia
                         {
                             // ModifICU runs here, before this record is posted, so its effect does
                             // not depend on whether the post below succeeds. If it throws, the
-                            // catch below logs the error and nothing is posted. ArriveICU itself
+                            // catch below reports the failure and nothing is posted. ArriveICU itself
                             // is sent whatever its value.
                             ModifICU();
                         }
@@ -500,10 +500,11 @@ namespace ZalteVia
             }
             catch (Exception ex)
             {
-                // Any exception ends here, including parse errors from the time controls. It is
-                // written to the error log under the form title and no message is shown, so the
-                // user sees neither success nor failure.
+                // Any exception ends here, including parse errors from the time controls and a
+                // post that fails. It is written to the error log under the form title and the
+                // user is told that the save failed.
                 PublicClass.WriteErrorLog(this.Text, "保存创伤接诊信息：\r\n" + ex);
+                MessageBox.Show("保存失败！");
             }
         }
 

@@ -12,9 +12,9 @@ namespace DalneTro_DTO
         /// </summary>
         public DateTime ArriveICUTime { set; get; }
         /// <summary>
-        /// 转出ICU时间
+        /// 转出ICU时间，仍在ICU时为空
         /// </summary>
-        public DateTime LeaveICUTime { set; get; }
+        public DateTime? LeaveICUTime { set; get; }
         /// <summary>
         /// 入住ICU天数
         /// </summary>

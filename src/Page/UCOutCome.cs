@@ -442,85 +442,83 @@ namespace ZalteVia.Page
                 js.PatientGUID = patientguid;
                 List<T_Service_Trauma_ICUListDTO> list = new List<T_Service_Trauma_ICUListDTO>();
                 // Blocks are added in screen order, so block n is sent only when count is at least
-                // n. A count of 0 or less sends an empty list, and any count above 6 still sends
-                // six.
-                if (count >= 1)
+                // n and its arrival time is filled. A count of 0 or less sends an empty list, and
+                // any count above 6 still sends six.
+                if (count >= 1 && !string.IsNullOrEmpty(timeControl_ArriveICUTime.TimeValue))
                 {
                     var d1 = new T_Service_Trauma_ICUListDTO();
                     DateTime ArriveICUTime = Convert.ToDateTime(timeControl_ArriveICUTime.TimeValue);
-                    // Convert.ToDateTime parses with the current culture and throws
-                    // FormatException when the leave time is empty or unreadable. Nothing in this
-                    // method catches it, so one such block stops the whole save before anything is
-                    // posted.
-                    DateTime LeaveICUTime = Convert.ToDateTime(timeControl_LeaveICUTime.TimeValue ?? "");
+                    // A patient still in ICU has no leave time: the block is sent without one and
+                    // with no days.
+                    DateTime? LeaveICUTime = string.IsNullOrEmpty(timeControl_LeaveICUTime.TimeValue) ? (DateTime?)null : Convert.ToDateTime(timeControl_LeaveICUTime.TimeValue);
                     d1.ArriveICUTime = ArriveICUTime;
                     d1.LeaveICUTime = LeaveICUTime;
                     TimeSpan s1 = new TimeSpan();
-                    s1 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime);
+                    s1 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime ?? ArriveICUTime);
                     // Only the whole-day part of the span is kept, so a part day is dropped: a
                     // stay of 2 days 12 hours is saved as "2". The ICUDays text boxes are not read
                     // here, so the saved value always comes from the two times.
-                    d1.ICUDays = s1.Days.ToString() ?? "";
+                    d1.ICUDays = LeaveICUTime == null ? "" : s1.Days.ToString();
                     list.Add(d1);
                 }
-                if (count >= 2)
+                if (count >= 2 && !string.IsNullOrEmpty(timeControl_ArriveICUTime1.TimeValue))
                 {
                     var d2 = new T_Service_Trauma_ICUListDTO();
                     DateTime ArriveICUTime = Convert.ToDateTime(timeControl_ArriveICUTime1.TimeValue);
-                    DateTime LeaveICUTime = Convert.ToDateTime(timeControl_LeaveICUTime1.TimeValue ?? "");
+                    DateTime? LeaveICUTime = string.IsNullOrEmpty(timeControl_LeaveICUTime1.TimeValue) ? (DateTime?)null : Convert.ToDateTime(timeControl_LeaveICUTime1.TimeValue);
                     d2.ArriveICUTime = ArriveICUTime;
                     d2.LeaveICUTime = LeaveICUTime;
                     TimeSpan s2 = new TimeSpan();
-                    s2 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime);
-                    d2.ICUDays = s2.Days.ToString() ?? "";
+                    s2 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime ?? ArriveICUTime);
+                    d2.ICUDays = LeaveICUTime == null ? "" : s2.Days.ToString();
                     list.Add(d2);
                 }
-                if (count >= 3)
+                if (count >= 3 && !string.IsNullOrEmpty(timeControl_ArriveICUTime2.TimeValue))
                 {
                     var d3 = new T_Service_Trauma_ICUListDTO();
                     DateTime ArriveICUTime = Convert.ToDateTime(timeControl_ArriveICUTime2.TimeValue);
-                    DateTime LeaveICUTime = Convert.ToDateTime(timeControl_LeaveICUTime2.TimeValue ?? "");
+                    DateTime? LeaveICUTime = string.IsNullOrEmpty(timeControl_LeaveICUTime2.TimeValue) ? (DateTime?)null : Convert.ToDateTime(timeControl_LeaveICUTime2.TimeValue);
                     d3.ArriveICUTime = ArriveICUTime;
                     d3.LeaveICUTime = LeaveICUTime;
                     TimeSpan s3 = new TimeSpan();
-                    s3 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime);
-                    d3.ICUDays = s3.Days.ToString() ?? "";
+                    s3 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime ?? ArriveICUTime);
+                    d3.ICUDays = LeaveICUTime == null ? "" : s3.Days.ToString();
                     list.Add(d3);
                 }
-                if (count >= 4)
+                if (count >= 4 && !string.IsNullOrEmpty(timeControl_ArriveICUTime3.TimeValue))
                 {
                     var d4 = new T_Service_Trauma_ICUListDTO();
                     DateTime ArriveICUTime = Convert.ToDateTime(timeControl_ArriveICUTime3.TimeValue);
-                    DateTime LeaveICUTime = Convert.ToDateTime(timeControl_LeaveICUTime3.TimeValue ?? "");
+                    DateTime? LeaveICUTime = string.IsNullOrEmpty(timeControl_LeaveICUTime3.TimeValue) ? (DateTime?)null : Convert.ToDateTime(timeControl_LeaveICUTime3.TimeValue);
                     d4.ArriveICUTime = ArriveICUTime;
                     d4.LeaveICUTime = LeaveICUTime;
                     TimeSpan s4 = new TimeSpan();
-                    s4 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime);
-                    d4.ICUDays = s4.Days.ToString() ?? "";
+                    s4 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime ?? ArriveICUTime);
+                    d4.ICUDays = LeaveICUTime == null ? "" : s4.Days.ToString();
                     list.Add(d4);
                 }
-                if (count >= 5)
+                if (count >= 5 && !string.IsNullOrEmpty(timeControl_ArriveICUTime4.TimeValue))
                 {
                     var d5 = new T_Service_Trauma_ICUListDTO();
                     DateTime ArriveICUTime = Convert.ToDateTime(timeControl_ArriveICUTime4.TimeValue);
-                    DateTime LeaveICUTime = Convert.ToDateTime(timeControl_LeaveICUTime4.TimeValue ?? "");
+                    DateTime? LeaveICUTime = string.IsNullOrEmpty(timeControl_LeaveICUTime4.TimeValue) ? (DateTime?)null : Convert.ToDateTime(timeControl_LeaveICUTime4.TimeValue);
                     d5.ArriveICUTime = ArriveICUTime;
                     d5.LeaveICUTime = LeaveICUTime;
                     TimeSpan s5 = new TimeSpan();
-                    s5 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime);
-                    d5.ICUDays = s5.Days.ToString() ?? "";
+                    s5 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime ?? ArriveICUTime);
+                    d5.ICUDays = LeaveICUTime == null ? "" : s5.Days.ToString();
                     list.Add(d5);
                 }
-                if (count >= 6)
+                if (count >= 6 && !string.IsNullOrEmpty(timeControl_ArriveICUTime5.TimeValue))
                 {
                     var d6 = new T_Service_Trauma_ICUListDTO();
                     DateTime ArriveICUTime = Convert.ToDateTime(timeControl_ArriveICUTime5.TimeValue);
-                    DateTime LeaveICUTime = Convert.ToDateTime(timeControl_LeaveICUTime5.TimeValue ?? "");
+                    DateTime? LeaveICUTime = string.IsNullOrEmpty(timeControl_LeaveICUTime5.TimeValue) ? (DateTime?)null : Convert.ToDateTime(timeControl_LeaveICUTime5.TimeValue);
                     d6.ArriveICUTime = ArriveICUTime;
                     d6.LeaveICUTime = LeaveICUTime;
                     TimeSpan s6 = new TimeSpan();
-                    s6 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime);
-                    d6.ICUDays = s6.Days.ToString() ?? "";
+                    s6 = PublicClass.DiffMinutes(ArriveICUTime, LeaveICUTime ?? ArriveICUTime);
+                    d6.ICUDays = LeaveICUTime == null ? "" : s6.Days.ToString();
                     list.Add(d6);
                 }
                 ClientFactory<ICUListJsonModelDTO> _hcf = new HttpClientFactory<ICUListJsonModelDTO>();

@@ -371,22 +371,23 @@ namespace ZalteVia.Page
             catch (Exception ex)
             {
                 PublicClass.WriteErrorLog(this.Text, "保存质控信息：\r\n" + ex);
+                MessageBox.Show("保存失败！");
             }
         }
 
         /// <summary>
-        /// 保存ICU记录，未填完时间的ICU不保存
+        /// 保存ICU记录，未填到达时间的ICU不保存，仍在ICU的不计天数
         /// </summary>
         private void ModifICU()
         {
             List<T_Service_Trauma_ICUListDTO> list = new List<T_Service_Trauma_ICUListDTO>();
             for (int i = 0; i < 6; i++)
             {
-                if (!ICUPanels[i].Visible || string.IsNullOrEmpty(ICUStarts[i].TimeValue) || string.IsNullOrEmpty(ICUEnds[i].TimeValue)) continue;
+                if (!ICUPanels[i].Visible || string.IsNullOrEmpty(ICUStarts[i].TimeValue)) continue;
                 var d = new T_Service_Trauma_ICUListDTO();
                 d.ArriveICUTime = Convert.ToDateTime(ICUStarts[i].TimeValue);
-                d.LeaveICUTime = Convert.ToDateTime(ICUEnds[i].TimeValue);
-                d.ICUDays = PublicClass.DiffMinutes(d.ArriveICUTime, d.LeaveICUTime).Days.ToString();
+                d.LeaveICUTime = string.IsNullOrEmpty(ICUEnds[i].TimeValue) ? (DateTime?)null : Convert.ToDateTime(ICUEnds[i].TimeValue);
+                d.ICUDays = d.LeaveICUTime == null ? "" : PublicClass.DiffMinutes(d.ArriveICUTime, d.LeaveICUTime.Value).Days.ToString();
                 list.Add(d);
             }
             ICUListJsonModelDTO js = new ICUListJsonModelDTO();

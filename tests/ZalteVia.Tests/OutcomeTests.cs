@@ -84,6 +84,27 @@ namespace ZalteVia.Tests
         }
 
         [Fact]
+        public void IcuStayNotYetLeftIsSavedWithoutDays()
+        {
+            string guid = Guid.NewGuid().ToString();
+            var page = new UCOutCome(guid);
+            using (TestHost.Show(page))
+            {
+                Get<RadioGroup>(page, "radioGroup_ArriveICU").EditValue = "1";
+                Get<TimeControl>(page, "timeControl_ArriveICUTime").TimeValue = "2026-01-01 08:00:00";
+                Click(Get<SimpleButton>(page, "simpleButton1"));
+                page.ModifICU();
+            }
+            page = new UCOutCome(guid);
+            using (TestHost.Show(page))
+            {
+                Assert.Equal(new DateTime(2026, 1, 1, 8, 0, 0), DateTime.Parse(Get<TimeControl>(page, "timeControl_ArriveICUTime").TimeValue));
+                Assert.Equal(("", ""), (Get<TimeControl>(page, "timeControl_LeaveICUTime").TimeValue, Get<TextEdit>(page, "textEdit_ICUDays").Text));
+                Assert.False(Get<PanelControl>(page, "panelControl28").Visible);
+            }
+        }
+
+        [Fact]
         public void RecoveryTilesAndRadiosAreSavedAndReadBack()
         {
             string guid = Guid.NewGuid().ToString();

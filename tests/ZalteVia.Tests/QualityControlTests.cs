@@ -195,6 +195,23 @@ namespace ZalteVia.Tests
         }
 
         [Fact]
+        public void SaveKeepsAnIcuStayNotYetLeftAndSaysWhenItFails()
+        {
+            string guid = Guid.NewGuid().ToString();
+            SaveReception(new TraumaReceptionInformationModelDTO { PatientGuid = guid, ReceiveDepartment = "1", ArriveEmergencyDeath = "0", Whereabouts = "2", ArriveICU = "1" });
+            var stay = new ICUListJsonModelDTO { PatientGUID = guid, ICUListJson = "[{\"ArriveICUTime\":\"2026-03-01T08:00:00\",\"LeaveICUTime\":null,\"ICUDays\":\"\"}]" };
+            new HttpClientFactory<ICUListJsonModelDTO>().VisitFactory().JsonPost(Newtonsoft.Json.JsonConvert.SerializeObject(stay), "api/service/T_Service_Trauma_ICUList/SaveICUListInfo");
+            var page = new UCQualityControl(guid);
+            using (TestHost.Show(page))
+            {
+                Assert.Contains(TestHost.Answer(() => page.SaveQualityControl(1)), t => t.Contains("|保存成功！|"));
+                Assert.Contains(TestHost.Offline(() => TestHost.Answer(() => page.SaveQualityControl(1))), t => t.Contains("|保存失败！|"));
+            }
+            DataTable stays = DBHelpClass.Get($"api/service/T_Service_Trauma_ICUList/GetICUListModel?patientGuid={guid}");
+            Assert.Equal(DateTime.Parse(Day + "08:00"), DateTime.Parse(stays.Rows[0]["ArriveICUTime"].ToString()));
+        }
+
+        [Fact]
         public void CompletenessCountsTheFieldsTheAnswersAskFor()
         {
             var page = new UCQualityControl(Guid.NewGuid().ToString());

@@ -302,6 +302,33 @@ namespace ZalteVia.Tests
         }
 
         [Fact]
+        public void SaveThatCannotReachTheServerSaysItFailed()
+        {
+            using (var p = new Page(NewGuid()))
+                Assert.Contains(TestHost.Offline(() => TestHost.Answer(() => p.Control.Save())), t => t.Contains("|保存失败！|"));
+        }
+
+        [Fact]
+        public void IcuStayNotYetLeftIsSavedWithTheRecord()
+        {
+            string guid = NewGuid();
+            using (var p = new Page(guid))
+            {
+                p["comboBoxEdit_Whereabouts"] = "2";
+                p["radioGroup_ArriveICU"] = "1";
+                p["timeControl_ArriveICUTime"] = "2026-03-01 08:00";
+                p.Click("simpleButton1");
+                p.Save();
+            }
+            using (var p = new Page(guid))
+            {
+                SameTime("2026-03-01 08:00", p["timeControl_ArriveICUTime"]);
+                Assert.Equal(("", ""), (p["timeControl_LeaveICUTime"], p["textEdit_ICUDays"]));
+                Assert.False(p.Shown("panelControl28"));
+            }
+        }
+
+        [Fact]
         public void HospitalizationKeepsItsDepartmentAndICUBlocks()
         {
             string guid = NewGuid();

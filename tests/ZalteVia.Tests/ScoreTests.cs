@@ -105,6 +105,19 @@ namespace ZalteVia.Tests
         }
 
         [Fact]
+        public void ScoreSaveThatCannotReachTheServerSaysItFailed()
+        {
+            TestHost.StartServer();
+            string patient = Guid.NewGuid().ToString();
+            using (var ti = new Form_TIScore(patient))
+            using (var gcs = new Form_GCSScore(patient))
+            {
+                Assert.Contains(TestHost.Offline(() => SaveForm(ti, TIItems, new[] { "3", "3", "1", "1", "1" })), t => t.Contains("|保存失败|"));
+                Assert.Contains(TestHost.Offline(() => SaveForm(gcs, GCSItems, new[] { "4", "5", "6" })), t => t.Contains("|保存失败|"));
+            }
+        }
+
+        [Fact]
         public void IncompleteAnswersAreNotSaved()
         {
             TestHost.StartServer();

@@ -24,6 +24,8 @@ namespace ZalteVia.Tests
 
         public static string BaseUrl { get; private set; }
 
+        static KeyValueConfigurationCollection settings;
+
         public static void StartServer()
         {
             if (server != null) return;
@@ -48,7 +50,7 @@ namespace ZalteVia.Tests
             // just started. The tests run in the runner's own domain, whose configuration Mono
             // builds AppSettings from on each read: set them there.
             object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var settings = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system)).AppSettings.Settings;
+            settings = ((Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system)).AppSettings.Settings;
             foreach (KeyValueConfigurationElement setting in ConfigurationManager.OpenExeConfiguration(typeof(TestHost).Assembly.Location).AppSettings.Settings)
             {
                 settings.Remove(setting.Key);
@@ -67,6 +69,16 @@ namespace ZalteVia.Tests
                 catch (WebException) { System.Threading.Thread.Sleep(100); }
             }
             throw new InvalidOperationException("stubs/ApiServer did not start");
+        }
+
+        /// <summary>
+        /// Runs the action with ApiBaseUrl pointing at a port of this machine where no server listens.
+        /// </summary>
+        public static T Offline<T>(Func<T> action)
+        {
+            settings["ApiBaseUrl"].Value = "http://127.0.0.1:1/";
+            try { return action(); }
+            finally { settings["ApiBaseUrl"].Value = BaseUrl; }
         }
 
         /// <summary>
